@@ -8,7 +8,7 @@ namespace Pokémon_ASCII_Game
     /// since each method builds and returns a fresh move. Each call creates a new instance with new
     /// arrays, so a caller that changes the returned move changes nothing for later calls.
     /// </summary>
-    class PokemonAttacks
+    partial class PokemonAttacks
     {
         /// <summary>
         /// Name shown to the player. It is set separately from the method name, so renaming the
@@ -33,6 +33,11 @@ namespace Pokémon_ASCII_Game
         /// initializer, so a move that should heal only needs this one value changed.
         /// </summary>
         public bool var_Flag_Heal_Half_of_Damage { get; set; }
+
+        /// <summary>
+        /// Recoil. Any value above 0 makes the attacker lose a quarter of the damage it deals.
+        /// </summary>
+        public int var_Recoil { get; set; }
 
         /// <summary>
         /// Colour used to draw the effect art. Rock and Steel each use one colour for the whole
