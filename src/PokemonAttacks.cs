@@ -6,6 +6,929 @@ namespace Pokémon_ASCII_Game
     partial class PokemonAttacks
     {
         //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Bug_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _bug_Leech_Life(),
+                        _bug_Pin_Missile(),
+                        _bug_Twineedle()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _bug_Leech_Life(),
+                        _bug_Pin_Missile(),
+                        _bug_Twineedle(),
+                        _bug_Fury_Cutter(),
+                        _bug_Struggle_Bug()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _bug_Bug_Bite(),
+                        _bug_Signal_Beam(),
+                        _bug_Silver_Wind(),
+                        _bug_Steamroller(),
+                        _bug_X_Scissor()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _bug_Steamroller(),
+                        _bug_X_Scissor(),
+                        _bug_Attack_Order(),
+                        _bug_Bug_Buzz()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _bug_Attack_Order(),
+                        _bug_Bug_Buzz(),
+                        _bug_Megahorn()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _bug_Bug_Bite(),
+                        _bug_Signal_Beam(),
+                        _bug_Silver_Wind(),
+                        _bug_Steamroller(),
+                        _bug_X_Scissor()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Dark_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _dark_Pursuit(),
+                        _dark_Payback(),
+                        _dark_Snarl()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _dark_Pursuit(),
+                        _dark_Payback(),
+                        _dark_Snarl(),
+                        _dark_Assurance(),
+                        _dark_Thief()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _dark_Bite(),
+                        _dark_Feint_Attack(),
+                        _dark_Knock_Off(),
+                        _dark_Night_Slash(),
+                        _dark_Crunch()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _dark_Night_Slash(),
+                        _dark_Crunch(),
+                        _dark_Dark_Pulse(),
+                        _dark_Sucker_Punch(),
+                        _dark_Night_Daze()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _dark_Dark_Pulse(),
+                        _dark_Sucker_Punch(),
+                        _dark_Night_Daze(),
+                        _dark_Foul_Play()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _dark_Bite(),
+                        _dark_Feint_Attack(),
+                        _dark_Knock_Off(),
+                        _dark_Night_Slash(),
+                        _dark_Crunch()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Dragon_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _drgn_Dragon_Rage(),
+                        _drgn_Dual_Chop(),
+                        _drgn_Twister()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _drgn_Dragon_Rage(),
+                        _drgn_Dual_Chop(),
+                        _drgn_Twister(),
+                        _drgn_Dragon_Breath(),
+                        _drgn_Dragon_Tail()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _drgn_Dragon_Breath(),
+                        _drgn_Dragon_Tail(),
+                        _drgn_Dragon_Claw(),
+                        _drgn_Dragon_Pulse()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _drgn_Dragon_Claw(),
+                        _drgn_Dragon_Pulse(),
+                        _drgn_Dragon_Rush(),
+                        _drgn_Spacial_Rend()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _drgn_Spacial_Rend(),
+                        _drgn_Outrage(),
+                        _drgn_Draco_Meteor(),
+                        _drgn_Roar_of_Time()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _drgn_Dragon_Breath(),
+                        _drgn_Dragon_Tail(),
+                        _drgn_Dragon_Claw(),
+                        _drgn_Dragon_Pulse()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Electric_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _elec_Thunder_Shock(),
+                        _elec_Charge_Beam(),
+                        _elec_Electroweb()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _elec_Thunder_Shock(),
+                        _elec_Charge_Beam(),
+                        _elec_Electroweb(),
+                        _elec_Shock_Wave(),
+                        _elec_Spark(),
+                        _elec_Thunder_Fang()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _elec_Spark(),
+                        _elec_Thunder_Fang(),
+                        _elec_Volt_Switch(),
+                        _elec_Thunder_Punch(),
+                        _elec_Discharge()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _elec_Discharge(),
+                        _elec_Thunderbolt(),
+                        _elec_Wild_Charge(),
+                        _elec_Fusion_Bolt()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _elec_Thunder(),
+                        _elec_Techno_Blast(),
+                        _elec_Volt_Tackle(),
+                        _elec_Zap_Cannon(),
+                        _elec_Bolt_Strike()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _elec_Spark(),
+                        _elec_Thunder_Fang(),
+                        _elec_Volt_Switch(),
+                        _elec_Thunder_Punch(),
+                        _elec_Discharge()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Fighting_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fight_Arm_Thrust(),
+                        _fight_Double_Kick(),
+                        _fight_Mach_Punch(),
+                        _fight_Rock_Smash()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fight_Arm_Thrust(),
+                        _fight_Double_Kick(),
+                        _fght_Vacuum_Wave(),
+                        _fight_Mach_Punch(),
+                        _fight_Rock_Smash(),
+                        _fight_Triple_Kick(),
+                        _fight_Karate_Chop()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fight_Circle_Throw(),
+                        _fight_Force_Palm(),
+                        _fight_Revenge(),
+                        _fight_Rolling_Kick(),
+                        _fight_Storm_Throw(),
+                        _fight_Low_Sweep(),
+                        _fght_Vital_Throw(),
+                        _fght_Wake_Up_Slap(),
+                        _fight_Brick_Break(),
+                        _fight_Drain_Punch()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fight_Brick_Break(),
+                        _fight_Drain_Punch(),
+                        _fight_Aura_Sphere(),
+                        _fight_Submission(),
+                        _fight_Secret_Sword(),
+                        _fight_Sky_Uppercut(),
+                        _fight_Sacred_Sword(),
+                        _fight_Cross_Chop(),
+                        _fight_Dynamic_Punch()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fight_Cross_Chop(),
+                        _fight_Dynamic_Punch(),
+                        _fight_Hammer_Arm(),
+                        _fight_Jump_Kick(),
+                        _fight_Close_Combat(),
+                        _fight_Focus_Blast(),
+                        _fight_Superpower(),
+                        _fight_High_Jump_Kick(),
+                        _fight_Focus_Punch()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fight_Circle_Throw(),
+                        _fight_Force_Palm(),
+                        _fight_Revenge(),
+                        _fight_Rolling_Kick(),
+                        _fight_Storm_Throw(),
+                        _fight_Low_Sweep(),
+                        _fght_Vital_Throw(),
+                        _fght_Wake_Up_Slap(),
+                        _fight_Brick_Break(),
+                        _fight_Drain_Punch()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Fire_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fire_Fire_Spin(),
+                        _fire_Ember(),
+                        _fire_Flame_Charge()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fire_Fire_Spin(),
+                        _fire_Ember(),
+                        _fire_Flame_Charge(),
+                        _fire_Flame_Wheel(),
+                        _fire_Incinerate(),
+                        _fire_Inferno()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fire_Flame_Wheel(),
+                        _fire_Incinerate(),
+                        _fire_Inferno(),
+                        _fire_Fire_Fang(),
+                        _fire_Flame_Burst(),
+                        _fire_Fire_Punch(),
+                        _fire_Fiery_Dance(),
+                        _fire_Fire_Pledge(),
+                        _fire_Lava_Plume()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fire_Fiery_Dance(),
+                        _fire_Fire_Pledge(),
+                        _fire_Lava_Plume(),
+                        _fire_Blaze_Kick(),
+                        _fire_Flamethrower(),
+                        _fire_Heat_Wave(),
+                        _fire_Fusion_Flare(),
+                        _fire_Sacred_Fire()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fire_Fusion_Flare(),
+                        _fire_Sacred_Fire(),
+                        _fire_Magma_Storm(),
+                        _fire_Searing_Shot(),
+                        _fire_Fire_Blast(),
+                        _fire_Flare_Blitz(),
+                        _fire_Blue_Flare(),
+                        _fire_Overheat(),
+                        _fire_Blast_Burn(),
+                        _fire_Eruption(),
+                        _fire_V_create()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fire_Flame_Wheel(),
+                        _fire_Incinerate(),
+                        _fire_Inferno(),
+                        _fire_Fire_Fang(),
+                        _fire_Flame_Burst(),
+                        _fire_Fire_Punch(),
+                        _fire_Fiery_Dance(),
+                        _fire_Fire_Pledge(),
+                        _fire_Lava_Plume()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Flying_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fly_Gust(),
+                        _fly_Peck()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fly_Gust(),
+                        _fly_Peck(),
+                        _fly_Acrobatics(),
+                        _fly_Aerial_Ace(),
+                        _fly_Air_Cutter()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fly_Aerial_Ace(),
+                        _fly_Air_Cutter(),
+                        _fly_Sky_Drop(),
+                        _fly_Wing_Attack(),
+                        _fly_Chatter(),
+                        _fly_Air_Slash()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fly_Air_Slash(),
+                        _fly_Drill_Peck(),
+                        _fly_Fly(),
+                        _fly_Aeroblast(),
+                        _fly_Hurricane()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fly_Fly(),
+                        _fly_Aeroblast(),
+                        _fly_Hurricane(),
+                        _fly_Brave_Bird(),
+                        _fly_Sky_Attack()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _fly_Aerial_Ace(),
+                        _fly_Air_Cutter(),
+                        _fly_Sky_Drop(),
+                        _fly_Wing_Attack(),
+                        _fly_Chatter(),
+                        _fly_Air_Slash()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Ghost_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ghost_Astonish(),
+                        _ghost_Lick()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ghost_Astonish(),
+                        _ghost_Lick(),
+                        _ghost_Shadow_Sneak()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ghost_Shadow_Sneak(),
+                        _ghost_Ominous_Wind(),
+                        _ghost_Shadow_Punch(),
+                        _ghost_Hex()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ghost_Hex(),
+                        _ghost_Shadow_Claw(),
+                        _ghost_Shadow_Ball()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ghost_Shadow_Claw(),
+                        _ghost_Shadow_Ball(),
+                        _ghost_Shadow_Force()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ghost_Shadow_Sneak(),
+                        _ghost_Ominous_Wind(),
+                        _ghost_Shadow_Punch(),
+                        _ghost_Hex()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Grass_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grass_Absorb(),
+                        _grass_Bullet_Seed(),
+                        _grass_Mega_Drain()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grass_Absorb(),
+                        _grass_Bullet_Seed(),
+                        _grass_Mega_Drain(),
+                        _grass_Vine_Whip(),
+                        _grass_Razor_Leaf()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grass_Magical_Leaf(),
+                        _grass_Needle_Arm(),
+                        _grass_Leaf_Tornado(),
+                        _grass_Giga_Drain(),
+                        _grass_Horn_Leech(),
+                        _grass_Grass_Pledge(),
+                        _grass_Seed_Bomb()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grass_Grass_Pledge(),
+                        _grass_Seed_Bomb(),
+                        _grass_Energy_Ball(),
+                        _grass_Leaf_Blade(),
+                        _grass_Petal_Dance(),
+                        _grass_Solar_Beam()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grass_Petal_Dance(),
+                        _grass_Solar_Beam(),
+                        _grass_Power_Whip(),
+                        _grass_Seed_Flare(),
+                        _grass_Wood_Hammer(),
+                        _grass_Leaf_Storm(),
+                        _grass_Frenzy_Plant()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grass_Magical_Leaf(),
+                        _grass_Needle_Arm(),
+                        _grass_Leaf_Tornado(),
+                        _grass_Giga_Drain(),
+                        _grass_Horn_Leech(),
+                        _grass_Grass_Pledge(),
+                        _grass_Seed_Bomb()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Ground_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grnd_Sand_Tomb(),
+                        _grnd_Mud_Slap(),
+                        _grnd_Bone_Rush()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grnd_Sand_Tomb(),
+                        _grnd_Mud_Slap(),
+                        _grnd_Bone_Rush(),
+                        _grnd_Bonemerang(),
+                        _grnd_Mud_Shot()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grnd_Bulldoze(),
+                        _grnd_Dig(),
+                        _grnd_Bone_Club(),
+                        _grnd_Mud_Bomb()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grnd_Bone_Club(),
+                        _grnd_Mud_Bomb(),
+                        _grnd_Earth_Power(),
+                        _grnd_Earthquake()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grnd_Earth_Power(),
+                        _grnd_Earthquake(),
+                        _grnd_Fissure()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _grnd_Bulldoze(),
+                        _grnd_Dig(),
+                        _grnd_Bone_Club(),
+                        _grnd_Mud_Bomb()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Ice_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ice_Icicle_Spear(),
+                        _ice_Ice_Ball(),
+                        _ice_Ice_Shard(),
+                        _ice_Powder_Snow()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ice_Icicle_Spear(),
+                        _ice_Ice_Ball(),
+                        _ice_Ice_Shard(),
+                        _ice_Powder_Snow(),
+                        _ice_Icy_Wind()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ice_Avalanche(),
+                        _ice_Frost_Breath(),
+                        _ice_Aurora_Beam(),
+                        _ice_Glaciate(),
+                        _ice_Ice_Fang(),
+                        _ice_Ice_Punch()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ice_Ice_Punch(),
+                        _ice_Icicle_Crash(),
+                        _ice_Ice_Beam(),
+                        _ice_Blizzard()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ice_Blizzard(),
+                        _ice_Freeze_Shock(),
+                        _ice_Ice_Burn(),
+                        _ice_Sheer_Cold()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _ice_Avalanche(),
+                        _ice_Frost_Breath(),
+                        _ice_Aurora_Beam(),
+                        _ice_Glaciate(),
+                        _ice_Ice_Fang(),
+                        _ice_Ice_Punch()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
+        public List<PokemonAttacks> Sorted_Attacks_Normal_Type(int GivenDifficulty)
+        {
+            PokemonAttacks chosenAttack = new PokemonAttacks();
+            List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
+
+            switch (GivenDifficulty)
+            {
+                case 1:
+                    //EASY
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _nrml_Constrict(),
+                        _nrml_Barrage(),
+                        _nrml_Bind(),
+                        _nrml_Double_Slap(),
+                        _nrml_Fury_Attack(),
+                        _nrml_Wrap(),
+                        _nrml_Comet_Punch(),
+                        _nrml_Fury_Swipes()
+                    });
+                    break;
+                case 2:
+                    //EASY, MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _nrml_Comet_Punch(),
+                        _nrml_Fury_Swipes(),
+                        _nrml_Rage(),
+                        _nrml_Rapid_Spin(),
+                        _nrml_Sonic_Boom(),
+                        _nrml_Spike_Cannon(),
+                        _nrml_Tail_Slap(),
+                        _nrml_Feint(),
+                        _nrml_Double_Hit(),
+                        _nrml_False_Swipe(),
+                        _nrml_Pay_Day(),
+                        _nrml_Pound(),
+                        _nrml_Quick_Attack(),
+                        _nrml_Scratch(),
+                        _nrml_Cut(),
+                        _nrml_Tackle(),
+                        _nrml_Weather_Ball(),
+                        _nrml_Vice_Grip()
+                    });
+                    break;
+                case 3:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _nrml_Covet(),
+                        _nrml_Hidden_Power(),
+                        _nrml_Swift(),
+                        _nrml_Horn_Attack(),
+                        _nrml_Stomp(),
+                        _nrml_Chip_Away(),
+                        _nrml_Dizzy_Punch(),
+                        _nrml_Facade(),
+                        _nrml_Headbutt(),
+                        _nrml_Retaliate(),
+                        _nrml_Secret_Power(),
+                        _nrml_Slash(),
+                        _nrml_Smelling_Salts(),
+                        _nrml_Crush_Claw(),
+                        _nrml_Relic_Song()
+                    });
+                    break;
+                case 4:
+                    //MEDIUM, HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _nrml_Crush_Claw(),
+                        _nrml_Relic_Song(),
+                        _nrml_Extreme_Speed(),
+                        _nrml_Hyper_Fang(),
+                        _nrml_Mega_Punch(),
+                        _nrml_Razor_Wind(),
+                        _nrml_Slam(),
+                        _nrml_Strength(),
+                        _nrml_Tri_Attack(),
+                        _nrml_Body_Slam(),
+                        _nrml_Hyper_Voice(),
+                        _nrml_Rock_Climb(),
+                        _nrml_Takedown(),
+                        _nrml_Uproar(),
+                        _nrml_Egg_Bomb(),
+                        _nrml_Judgement()
+                    });
+                    break;
+                case 5:
+                    //HARD
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _nrml_Egg_Bomb(),
+                        _nrml_Judgement(),
+                        _nrml_Double_Edge(),
+                        _nrml_Head_Charge(),
+                        _nrml_Mega_Kick(),
+                        _nrml_Thrash(),
+                        _nrml_Skull_Bash(),
+                        _nrml_Giga_Impact(),
+                        _nrml_Hyper_Beam(),
+                        _nrml_Self_Destruct(),
+                        _nrml_Explosion(),
+                        _nrml_Guillotine(),
+                        _nrml_Horn_Drill()
+                    });
+                    break;
+                default:
+                    //MEDIUM
+                    list_output_attacks.AddRange(new List<PokemonAttacks>() {
+                        _nrml_Covet(),
+                        _nrml_Hidden_Power(),
+                        _nrml_Swift(),
+                        _nrml_Horn_Attack(),
+                        _nrml_Stomp(),
+                        _nrml_Chip_Away(),
+                        _nrml_Dizzy_Punch(),
+                        _nrml_Facade(),
+                        _nrml_Headbutt(),
+                        _nrml_Retaliate(),
+                        _nrml_Secret_Power(),
+                        _nrml_Slash(),
+                        _nrml_Smelling_Salts(),
+                        _nrml_Crush_Claw(),
+                        _nrml_Relic_Song()
+                    });
+                    break;
+            }
+
+            return list_output_attacks;
+        }
+        //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Poison_Type(int GivenDifficulty)
         {
             // The list is built fresh on every call, so a caller can add, remove or reorder
