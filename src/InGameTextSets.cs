@@ -208,7 +208,7 @@ namespace Pokémon_ASCII_Game
             // 10 and 11 stand alone.
             rl.var_TextLines = new string[12] { "Wild ",
                                                 " is about to Attack!",
-                                                "Your Heath   = ",
+                                                "Your Health  = ",
                                                 "Enemy Health = ",
                                                 " used ",
                                                 "       ||         ",

@@ -2847,7 +2847,7 @@ namespace Pokémon_ASCII_Game
                         MediaPlayer_MP3File_SoundEffect_Specific_Play(AttacksList._fly_Hurricane().var_EffectSoundOptions[0]);
                         break;
                     case 2:
-                        OutPut_TextString(@"    FEAROW used Fy!", ConsoleColor.Cyan);
+                        OutPut_TextString(@"    FEAROW used Fly!", ConsoleColor.Cyan);
                         whatWasDamage = AttacksList._fly_Fly().var_Damage + getRandomInt.Next(-5, 7);
                         OutPut_TextStringLine(" (" + whatWasDamage + ")", ConsoleColor.Cyan);
                         OutPut_TextFile_Specific_Prepend(NationalPokedex._022_Fearow().var_Face_TextImage, "    ", NationalPokedex._022_Fearow().var_StartupImageColor);
