@@ -1861,7 +1861,7 @@ namespace Pokémon_ASCII_Game
         {
             PokemonAttacks chosenAttack = new PokemonAttacks();
 
-            chosenAttack.var_Name = "Struggle_Bug";
+            chosenAttack.var_Name = "Struggle Bug";
             chosenAttack.var_Type = "Bug";
             chosenAttack.var_Damage = 50;
             chosenAttack.var_Flag_Limit_Damage = false;
