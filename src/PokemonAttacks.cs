@@ -8,7 +8,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Bug_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -75,7 +74,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Dark_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -144,7 +142,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Dragon_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -210,7 +207,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Electric_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -280,7 +276,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Fighting_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -371,7 +366,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Fire_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -459,7 +453,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Flying_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -530,7 +523,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Ghost_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -591,7 +583,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Grass_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -668,7 +659,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Ground_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -733,7 +723,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Ice_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)
@@ -804,7 +793,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Normal_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             switch (GivenDifficulty)

@@ -19,7 +19,7 @@ namespace Pokemon_ASCII_Game.Tests
         private readonly StringBuilder output = new StringBuilder();
         private int readFrom = 0;
 
-        public string Folder { get; }
+        private readonly string folder;
 
         /// <param name="wins">MetaGame_A.txt, all-time wins.</param>
         /// <param name="character">MetaGame_B.txt, 0 for not chosen yet, 1 girl, 2 boy.</param>
@@ -27,10 +27,10 @@ namespace Pokemon_ASCII_Game.Tests
         {
             string built = typeof(GameRun).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>()
                                                    .Single(a => a.Key == "GameOutputFolder").Value;
-            Folder = Path.Combine(Path.GetTempPath(), "pokemon-ascii-" + Guid.NewGuid().ToString("N"));
+            folder = Path.Combine(Path.GetTempPath(), "pokemon-ascii-" + Guid.NewGuid().ToString("N"));
             foreach (string file in Directory.GetFiles(built, "*", SearchOption.AllDirectories))
             {
-                string copy = Path.Combine(Folder, file.Substring(built.Length));
+                string copy = Path.Combine(folder, file.Substring(built.Length));
                 Directory.CreateDirectory(Path.GetDirectoryName(copy));
                 File.Copy(file, copy);
             }
@@ -39,7 +39,7 @@ namespace Pokemon_ASCII_Game.Tests
 
             var start = new ProcessStartInfo("mono", "Pokemon_ASCII_Game.exe")
             {
-                WorkingDirectory = Folder,
+                WorkingDirectory = folder,
                 UseShellExecute = false,
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
@@ -56,11 +56,11 @@ namespace Pokemon_ASCII_Game.Tests
             }) { IsBackground = true }.Start();
         }
 
-        public void Save(string metaGame, int value) =>
-            File.WriteAllText(Path.Combine(Folder, "TXT_files_General", "MetaGame_" + metaGame + ".txt"), value.ToString());
+        public void Save(string metaGame, int value) => File.WriteAllText(MetaGamePath(metaGame), value.ToString());
 
-        public int Saved(string metaGame) =>
-            int.Parse(File.ReadAllText(Path.Combine(Folder, "TXT_files_General", "MetaGame_" + metaGame + ".txt")));
+        public int Saved(string metaGame) => int.Parse(File.ReadAllText(MetaGamePath(metaGame)));
+
+        private string MetaGamePath(string metaGame) => Path.Combine(folder, "TXT_files_General", "MetaGame_" + metaGame + ".txt");
 
         /// <summary>
         /// Waits until the output after the last wait holds one of the texts, and returns that
@@ -94,17 +94,12 @@ namespace Pokemon_ASCII_Game.Tests
             game.StandardInput.Flush();
         }
 
-        /// <summary>
-        /// Starts the game past the intro to the main menu's prompt, with the character chosen.
-        /// </summary>
-        public string ToMainMenu() => WaitFor("Select your path, then press Enter: ");
-
         public void Dispose()
         {
             if (!game.HasExited)
                 game.Kill();
             game.WaitForExit();
-            Directory.Delete(Folder, true);
+            Directory.Delete(folder, true);
         }
     }
 }
