@@ -1174,13 +1174,11 @@ namespace Pokémon_ASCII_Game
             PokemonAttacks attack = new PokemonAttacks();
 
             attack.var_Name = "Power Gem";
-            // Like Head Smash, this Rock move sets a recoil value, and Ancient Power does not.
+            // Like Ancient Power and unlike Head Smash, this Rock move does not hurt its user.
             attack.var_Type = "Rock";
             attack.var_Damage = 80;
-            // Recoil is half of the damage assigned on the line before, 80 / 2 = 40. This depends
-            // on the damage being set first; moving it above the damage line would read the
-            // default value instead.
-            attack.var_Recoil = attack.var_Damage / 2;
+            // No recoil: any value above 0 would cost the user a quarter of the damage it deals.
+            attack.var_Recoil = 0;
             attack.var_Flag_Limit_Damage = false;
             attack.var_Flag_Heal_Half_of_Damage = false;
 

@@ -7,7 +7,7 @@ using Xunit;
 namespace Pokemon_ASCII_Game.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: the input check, the unlock thresholds and the attack pools.
+    /// The rules the jobs rest on: the input check, the unlock thresholds, the attack pools and recoil.
     /// </summary>
     public class RuleTests
     {
@@ -74,6 +74,16 @@ namespace Pokemon_ASCII_Game.Tests
                     Assert.True(different >= 4, pokemon.var_Name + " reaches " + different + " attacks at level " + level);
                 }
             }
+        }
+
+        [Fact]
+        public void Only_the_moves_that_hurt_their_user_carry_recoil()
+        {
+            string[] hurtTheirUser = { "Brave Bird", "Double-Edge", "Explosion", "Head Smash", "Self-Destruct",
+                                       "Submission", "Takedown", "Volt Tackle", "Wild Charge" };
+
+            Assert.Equal(hurtTheirUser, new PokemonAttacks().All_Attacks_MasterList()
+                .Where(attack => attack.var_Recoil > 0).Select(attack => attack.var_Name).OrderBy(name => name, StringComparer.Ordinal));
         }
     }
 }
