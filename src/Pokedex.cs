@@ -725,15 +725,12 @@ namespace Pokémon_ASCII_Game
             Pokedex P_ReturnPokemon = new Pokedex();
             List<Pokedex> L_Return_Pokemon_Values = new List<Pokedex>();
 
-            // Callers that draw at random get each entry with a chance proportional to how many
-            // times it appears in this list.
             L_Return_Pokemon_Values.AddRange(new List<Pokedex>()
             {
                 P_ReturnPokemon._027_Sandshrew(),
                 P_ReturnPokemon._028_Sandslash(),
                 P_ReturnPokemon._031_Nidoqueen(),
                 P_ReturnPokemon._034_Nidoking(),
-                P_ReturnPokemon._050_Diglett(),
                 P_ReturnPokemon._050_Diglett(),
                 P_ReturnPokemon._051_Dugtrio(),
                 P_ReturnPokemon._074_Geodude(),
