@@ -1445,7 +1445,7 @@ namespace Pokémon_ASCII_Game
                 chosenAttack._grass_Petal_Dance(),
                 chosenAttack._psyc_Zen_Headbutt(),
                 chosenAttack._nrml_Head_Charge(),
-                chosenAttack._dark_Night_Slash(),
+                chosenAttack._dark_Night_Daze(),
                 chosenAttack._fght_Wake_Up_Slap(),
                 chosenAttack._grass_Power_Whip(),
                 chosenAttack._rock_Ancient_Power(),
