@@ -252,12 +252,12 @@ namespace Pokémon_ASCII_Game
             ModifyUserInput.Disable_LeftClick();
             // Disables Right click...
             ModifyUserInput.Disable_RightClick();
-            // Volume 40 for Music...
-            MP3_MediaPlayer_Music_Primary.Volume = 40;
-            MP3_MediaPlayer_Music_Secondary.Volume = 40;
-            // Volume 100 for Sound Effects...
-            MP3_MediaPlayer_SoundEffects_Primary.Volume = 100;
-            MP3_MediaPlayer_SoundEffects_Secondary.Volume = 100;
+            // Volume 40% for Music (the player's range is 0 to 1)...
+            MP3_MediaPlayer_Music_Primary.Volume = 0.4;
+            MP3_MediaPlayer_Music_Secondary.Volume = 0.4;
+            // Volume 100% for Sound Effects...
+            MP3_MediaPlayer_SoundEffects_Primary.Volume = 1.0;
+            MP3_MediaPlayer_SoundEffects_Secondary.Volume = 1.0;
 
             // Fit window to Monitor...
             ShowWindowAsync(GetConsoleWindow(), SW_MAXIMIZE);
@@ -722,7 +722,7 @@ namespace Pokémon_ASCII_Game
                         break;
                     case 4:
                         // This only clears the win count. Unlock flags already set in this session
-                        // stay set until the checker runs again with unlocks required.
+                        // stay set until the checker runs again with unlocks required and clears them.
                         var_Game_AllTime_Wins = 0;
                         Save_Int_To_TextFile(TextFileSetList.MetaGame_A().var_TextFile_Paths[0], var_Game_AllTime_Wins);
                         break;
@@ -1061,7 +1061,7 @@ namespace Pokémon_ASCII_Game
             /// Unlocks depend only on the all-time wins read back from file. For example, with
             /// thresholds 1, 3, 6 and 10, four wins unlock Easy and Classic and set the unlocked
             /// count to 2. The inner guards skip work when a band's flag is already set. Flags are
-            /// only ever set here, never cleared.
+            /// cleared only when the wins are back at zero.
             /// </summary>
             private static void Submode_SelectDifficulty_UnlockLevelChecker()
             {
@@ -1070,9 +1070,16 @@ namespace Pokémon_ASCII_Game
                     var_Game_AllTime_Wins = Get_IntFrom_TextFile(TextFileSetList.MetaGame_A().var_TextFile_Paths[0]);
                     
                     // Zero wins gives an unlocked count of 0. That count picks the trainee avatar
-                    // and limits level choice to 1.
+                    // and limits level choice to 1. It also locks again the levels that a reset
+                    // of the wins took back.
                     if (var_Game_AllTime_Wins == 0)
+                    {
+                        var_Unlocked_Level2_Easy = false;
+                        var_Unlocked_Level3_Classic = false;
+                        var_Unlocked_Level4_Hard = false;
+                        var_Unlocked_Level5_Ultra = false;
                         var_CurrentLevels_Unlocked = 0;
+                    }
 
                     if (var_Game_AllTime_Wins >= var_WinsToUnlock_Easy && var_Game_AllTime_Wins < var_WinsToUnlock_Classic)
                     {
@@ -1607,10 +1614,11 @@ namespace Pokémon_ASCII_Game
                 if (var_PlayerHealth >= var_LowHealthLimit && lowHealthLoopPlaying)
                     MP3_MediaPlayer_Music_Secondary.Stop();
                 // Shoot a Warning for Low Health
-                if (var_PlayerHealth < var_LowHealthLimit && var_PlayerHealth > 0 && !lowHealthLoopPlaying)
+                if (var_PlayerHealth < var_LowHealthLimit && var_PlayerHealth > 0)
                 {
                     healthColor_Player = ConsoleColor.Red;
-                    MediaPlayer_SoundSet_Music_Secondary_Play(SoundSetList.Music_HealthLow_Loop());
+                    if (!lowHealthLoopPlaying)
+                        MediaPlayer_SoundSet_Music_Secondary_Play(SoundSetList.Music_HealthLow_Loop());
                 }
                 if (var_EnemyHealth < var_LowHealthLimit && var_EnemyHealth > 0)
                     healthColor_Enemy = ConsoleColor.Red;
@@ -1994,6 +2002,7 @@ namespace Pokémon_ASCII_Game
             {
                 MP3_MediaPlayer_Music_Primary.Stop();
                 MP3_MediaPlayer_Music_Primary.Open(new Uri(Given_MP3FilePath, UriKind.Relative));
+                MP3_MediaPlayer_Music_Primary.MediaEnded -= MediaPlayer_Ended;
                 MP3_MediaPlayer_Music_Primary.MediaEnded += MediaPlayer_Ended;
                 MP3_MediaPlayer_Music_Primary.Play();
             }
@@ -2004,6 +2013,7 @@ namespace Pokémon_ASCII_Game
             {
                 MP3_MediaPlayer_SoundEffects_Primary.Stop();
                 MP3_MediaPlayer_SoundEffects_Primary.Open(new Uri(Given_MP3FilePath, UriKind.Relative));
+                MP3_MediaPlayer_SoundEffects_Primary.MediaEnded -= MediaPlayer_Ended;
                 MP3_MediaPlayer_SoundEffects_Primary.MediaEnded += MediaPlayer_Ended;
                 MP3_MediaPlayer_SoundEffects_Primary.Play();
             }
@@ -2014,6 +2024,7 @@ namespace Pokémon_ASCII_Game
             {
                 MP3_MediaPlayer_Music_Primary.Stop();
                 MP3_MediaPlayer_Music_Primary.Open(new Uri(Given_SoundSet.var_SoundOptions[getRandomInt.Next(0, Given_SoundSet.var_SoundOptions.Count())], UriKind.Relative));
+                MP3_MediaPlayer_Music_Primary.MediaEnded -= MediaPlayer_Ended;
                 MP3_MediaPlayer_Music_Primary.MediaEnded += MediaPlayer_Ended;
                 MP3_MediaPlayer_Music_Primary.Play();
             }
@@ -2024,6 +2035,7 @@ namespace Pokémon_ASCII_Game
             {
                 MP3_MediaPlayer_Music_Secondary.Stop();
                 MP3_MediaPlayer_Music_Secondary.Open(new Uri(Given_SoundSet.var_SoundOptions[getRandomInt.Next(0, Given_SoundSet.var_SoundOptions.Count())], UriKind.Relative));
+                MP3_MediaPlayer_Music_Secondary.MediaEnded -= MediaPlayer_Ended;
                 MP3_MediaPlayer_Music_Secondary.MediaEnded += MediaPlayer_Ended;
                 MP3_MediaPlayer_Music_Secondary.Play();
             }
@@ -2036,6 +2048,7 @@ namespace Pokémon_ASCII_Game
         {   
             if (var_Setting_Audio_SoundEffects_Enabled)
             {
+                MP3_MediaPlayer_SoundEffects_Primary.MediaEnded -= MediaPlayer_Ended;
                 MP3_MediaPlayer_SoundEffects_Primary.MediaEnded += MediaPlayer_Ended;
                 MP3_MediaPlayer_SoundEffects_Primary.Open(new Uri(Given_SoundSet.var_SoundOptions[getRandomInt.Next(0, Given_SoundSet.var_SoundOptions.Count())], UriKind.Relative));
                 MP3_MediaPlayer_SoundEffects_Primary.Stop();
@@ -2046,6 +2059,7 @@ namespace Pokémon_ASCII_Game
         {
             if (var_Setting_Audio_SoundEffects_Enabled)
             {
+                MP3_MediaPlayer_SoundEffects_Secondary.MediaEnded -= MediaPlayer_Ended;
                 MP3_MediaPlayer_SoundEffects_Secondary.MediaEnded += MediaPlayer_Ended;
                 MP3_MediaPlayer_SoundEffects_Secondary.Open(new Uri(Given_SoundSet.var_SoundOptions[getRandomInt.Next(0, Given_SoundSet.var_SoundOptions.Count())], UriKind.Relative));
                 MP3_MediaPlayer_SoundEffects_Secondary.Stop();
