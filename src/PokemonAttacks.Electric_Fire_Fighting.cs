@@ -721,10 +721,8 @@ namespace Pokémon_ASCII_Game
             return method_Triple_Kick;
         }
 
-        public PokemonAttacks _fght_Vacuum_Wave()
+        public PokemonAttacks _fight_Vacuum_Wave()
         {
-            // This method name uses the _fght_ prefix rather than _fight_. Callers must use it
-            // exactly as spelled.
             PokemonAttacks method_Vacuum_Wave = new PokemonAttacks
             {
                 var_Name = "Vacuum Wave",                                            //Name of the Attack
@@ -739,7 +737,7 @@ namespace Pokémon_ASCII_Game
             return method_Vacuum_Wave;
         }
 
-        public PokemonAttacks _fght_Vital_Throw()
+        public PokemonAttacks _fight_Vital_Throw()
         {
             // Vital Throw lists four sound clips, two of which have the rbysph suffix.
             PokemonAttacks method_Vital_Throw = new PokemonAttacks
@@ -758,7 +756,7 @@ namespace Pokémon_ASCII_Game
             return method_Vital_Throw;
         }
 
-        public PokemonAttacks _fght_Wake_Up_Slap()
+        public PokemonAttacks _fight_Wake_Up_Slap()
         {
             // The display name keeps its hyphen, "Wake-Up Slap", while the method and sound file
             // use underscores.
