@@ -12,7 +12,7 @@ namespace Pokémon_ASCII_Game
         {
             // Each call builds a new PokemonAttacks object. A caller can change its fields without
             // affecting the next call. The same holds for every factory method in this file.
-            PokemonAttacks method_Zap_Cannon = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Zap Cannon",                                        //Name of the Attack
                 var_Type = "Electric",                                        //Type (Electric, Fire, Fighting, etc.)
@@ -23,7 +23,6 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Zap_Cannon_gsc.mp3", "MP3_files_Characters_AttackSounds\\Zap_Cannon_blkwht.mp3" },        //Effect Sound
             };
-            return method_Zap_Cannon;
         }
 
         //-----------------------------------------------------------------------------------------
@@ -34,7 +33,7 @@ namespace Pokémon_ASCII_Game
         {
             // Blast Burn shares 150 damage and the fire_Eruption art with Eruption. Only the name
             // and sound clip tell the two apart.
-            PokemonAttacks method_Blast_Burn = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Blast Burn",                                        //Name of the Attack
                 var_Type = "Fire",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -45,14 +44,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Blast_Burn_blkwht.mp3" },                //Effect Sound
             };
-            return method_Blast_Burn;
         }
 
         public PokemonAttacks _fire_Blaze_Kick()
         {
             // The 85 damage here matches Secret Sword and Sky Uppercut, but the fire type and red
             // colour set this move apart from those fighting moves.
-            PokemonAttacks method_Blaze_Kick = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Blaze Kick",                                        //Name of the Attack
                 var_Type = "Fire",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -63,14 +61,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Blaze_Kick.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Blaze_Kick_blkwht.mp3" },            //Effect Sound
             };
-            return method_Blaze_Kick;
         }
 
         public PokemonAttacks _fire_Blue_Flare()
         {
             // Blue Flare uses the Blaze_Kick clip as its only sound, so it plays the same audio as
             // Blaze Kick.
-            PokemonAttacks method_Blue_Flare = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Blue Flare",                                        //Name of the Attack
                 var_Type = "Fire",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -81,14 +78,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Blaze_Kick_blkwht.mp3" },                    //Effect Sound
             };
-            return method_Blue_Flare;
         }
 
         public PokemonAttacks _fire_Ember()
         {
             // Ember lists four candidate sound clips against a single art file. The two arrays may
             // have different lengths.
-            PokemonAttacks method_Ember = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Ember",                                            //Name of the Attack
                 var_Type = "Fire",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -103,14 +99,13 @@ namespace Pokémon_ASCII_Game
                     "MP3_files_Characters_AttackSounds\\Ember_rbysph.mp3",
                     "MP3_files_Characters_AttackSounds\\Ember_blkwht.mp3" },
             };
-            return method_Ember;
         }
 
         public PokemonAttacks _fire_Eruption()
         {
             // The art path is shared with Blast Burn, so renaming or moving fire_Eruption.txt
             // affects both moves.
-            PokemonAttacks method_Eruption = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Eruption",                                        //Name of the Attack
                 var_Type = "Fire",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -121,14 +116,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Eruption_blkwht.mp3" },                    //Effect Sound
             };
-            return method_Eruption;
         }
 
         public PokemonAttacks _fire_Fiery_Dance()
         {
             // Fiery Dance is the only fire move here with three candidate art files. The third one
             // is also Ember's art.
-            PokemonAttacks method_Fiery_Dance = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Fiery Dance",                                        //Name of the Attack
                 var_Type = "Fire",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -142,13 +136,12 @@ namespace Pokémon_ASCII_Game
                     "TXT_files_Attacks\\fire_Ember.txt" },
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fiery_Dance_blkwht.mp3" },                //Effect Sound
             };
-            return method_Fiery_Dance;
         }
 
         public PokemonAttacks _fire_Fire_Blast()
         {
             // attack_hit_Fire_3.txt is shared with Blue Flare, Focus Blast and Superpower.
-            PokemonAttacks method_Fire_Blast = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Fire Blast",                                        //Name of the Attack
                 var_Type = "Fire",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -162,14 +155,13 @@ namespace Pokémon_ASCII_Game
                     "MP3_files_Characters_AttackSounds\\Fire_Blast_gsc.mp3",
                     "MP3_files_Characters_AttackSounds\\Fire_Blast_blkwht.mp3" },
             };
-            return method_Fire_Blast;
         }
 
         public PokemonAttacks _fire_Fire_Fang()
         {
             // All paths are relative with Windows separators. They resolve against the working
             // directory the game runs from, not against this source file.
-            PokemonAttacks method_Fire_Fang = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Fire Fang",                                        //Name of the Attack
                 var_Type = "Fire",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -180,14 +172,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Fire_Fang.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fire_Fang_blkwht.mp3" },                //Effect Sound
             };
-            return method_Fire_Fang;
         }
 
         public PokemonAttacks _fire_Fire_Pledge()
         {
             // Fire Pledge points at the fire_Sacred_Fire art file, which is not named after this
             // move.
-            PokemonAttacks method_Fire_Pledge = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Fire Pledge",                                        //Name of the Attack
                 var_Type = "Fire",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -198,7 +189,6 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Sacred_Fire.txt" },    //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fire_Pledge_blkwht.mp3" },                //Effect Sound
             };
-            return method_Fire_Pledge;
         }
 
         //-----------------------------------------------------------------------------------------
@@ -209,7 +199,7 @@ namespace Pokémon_ASCII_Game
         {
             // At 15, the damage is already below the 20 cap. Setting var_Flag_Limit_Damage to true
             // here would make no difference.
-            PokemonAttacks method_Arm_Thrusth = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Arm Thrust",                                                //Name of the Attack
                 var_Type = "Fighting",                                                        //Type (Electric, Fire, Fighting, etc.)
@@ -220,13 +210,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\nrml_Comet_Punch.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Arm_Thrust_blkwht_improved.mp3" },                //Effect Sound
             };
-            return method_Arm_Thrusth;
         }
 
         public PokemonAttacks _fight_Aura_Sphere()
         {
             // Aura Sphere is fighting type but uses the Dark/Ghost hit art.
-            PokemonAttacks method_Aura_Sphere = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Aura Sphere",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -237,14 +226,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_3.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Aura_Sphere_blkwht.mp3" },            //Effect Sound
             };
-            return method_Aura_Sphere;
         }
 
         public PokemonAttacks _fight_Brick_Break()
         {
             // Brick Break, Close Combat, Dynamic Punch and Sky Uppercut all reuse
             // nrml_Mega_Punch.txt.
-            PokemonAttacks method_Brick_Break = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Brick Break",                                //Name of the Attack
                 var_Type = "Fighting",                                    //Type (Electric, Fire, Fighting, etc.)
@@ -255,14 +243,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\nrml_Mega_Punch.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Brick_Break_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Brick_Break_blkwht.mp3" },    //Effect Sound
             };
-            return method_Brick_Break;
         }
 
         public PokemonAttacks _fight_Circle_Throw()
         {
             // Many fighting moves share this same two-file art pair: attack_hit_Normal plus
             // attack_hit_Dark_Ghost_1.
-            PokemonAttacks method_Circle_Throw = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Circle Throw",                                                    //Name of the Attack
                 var_Type = "Fighting",                                                            //Type (Electric, Fire, Fighting, etc.)
@@ -273,14 +260,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Circle_Throw_blkwht.mp3" },                                                    //Effect Sound
             };
-            return method_Circle_Throw;
         }
 
         public PokemonAttacks _fight_Close_Combat()
         {
             // At 120 damage this move would drop to 20 if var_Flag_Limit_Damage were set. The flag
             // is left false.
-            PokemonAttacks method_Close_Combat = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Close Combat",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -291,14 +277,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\nrml_Mega_Punch.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Close_Combat_blkwht.mp3" },            //Effect Sound
             };
-            return method_Close_Combat;
         }
 
         public PokemonAttacks _fight_Cross_Chop()
         {
             // The art array is split across two lines but holds the same two entries as the other
             // throw and kick moves.
-            PokemonAttacks method_Cross_Chop = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Cross Chop",                                            //Name of the Attack
                 var_Type = "Fighting",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -310,13 +295,12 @@ namespace Pokémon_ASCII_Game
                     "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },                        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Cross_Chop_gsc.mp3", "MP3_files_Characters_AttackSounds\\Cross_Chop_blkwht_improved.mp3" },                    //Effect Sound
             };
-            return method_Cross_Chop;
         }
 
         public PokemonAttacks _fight_Double_Kick()
         {
             // Double Kick has 30 damage in one value. The move does not model two separate hits.
-            PokemonAttacks method_Double_Kick = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Double Kick",                                    //Name of the Attack
                 var_Type = "Fighting",                                        //Type (Electric, Fire, Fighting, etc.)
@@ -330,14 +314,13 @@ namespace Pokémon_ASCII_Game
                     "MP3_files_Characters_AttackSounds\\Double_Kick_gsc.mp3",
                     "MP3_files_Characters_AttackSounds\\Double_Kick_blkwht_improved.mp3" },
             };
-            return method_Double_Kick;
         }
 
         public PokemonAttacks _fight_Drain_Punch()
         {
             // This is the only move in this file with the self-heal flag set. Its 75 damage feeds
             // a heal of half the damage amount instead of a plain hit.
-            PokemonAttacks method_Drain_Punch = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Drain Punch",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -348,13 +331,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\nrml_Comet_Punch.txt" },    //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Drain_Punch_blkwht.mp3" },            //Effect Sound
             };
-            return method_Drain_Punch;
         }
 
         public PokemonAttacks _fight_Dynamic_Punch()
         {
             // The 100 damage is shared with Cross Chop, Hammer Arm and Jump Kick.
-            PokemonAttacks method_Dynamic_Punch = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Dynamic Punch",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -366,13 +348,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dynamic_Punch_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Dynamic_Punch_blkwht.mp3" },                //Effect Sound
             };
-            return method_Dynamic_Punch;
         }
 
         public PokemonAttacks _fight_Focus_Blast()
         {
             // Focus Blast uses fire hit art even though its type is Fighting.
-            PokemonAttacks method_Focus_Blast = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Focus Blast",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -383,14 +364,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Focus_Blast_blkwht.mp3" },                    //Effect Sound
             };
-            return method_Focus_Blast;
         }
 
         public PokemonAttacks _fight_Focus_Punch()
         {
             // Focus Punch, at 150, ties with Blast Burn and Eruption for the highest damage in
             // this file.
-            PokemonAttacks method_Focus_Punch = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Focus Punch",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -401,13 +381,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\ghost_Shadow_Punch.txt" },    //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Focus_Punch_blkwht_improved.mp3" },        //Effect Sound
             };
-            return method_Focus_Punch;
         }
 
         public PokemonAttacks _fight_Force_Palm()
         {
             // Force Palm and the moves that follow use the shared Normal/Dark_Ghost_1 art pair.
-            PokemonAttacks method_Force_Palm = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Force Palm",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -418,14 +397,13 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Force_Palm_blkwht.mp3" },            //Effect Sound
             };
-            return method_Force_Palm;
         }
 
         public PokemonAttacks _fight_Hammer_Arm()
         {
             // Only the name, damage and sound clip differ from the other moves that share this art
             // pair.
-            PokemonAttacks method_Hammer_Arm = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Hammer Arm",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -436,13 +414,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Hammer_Arm_blkwht.mp3" },            //Effect Sound
             };
-            return method_Hammer_Arm;
         }
 
         public PokemonAttacks _fight_High_Jump_Kick()
         {
             // High Jump Kick sets no recoil, so it deals its 130 damage with no self-damage.
-            PokemonAttacks method_High_Jump_Kick = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "High Jump Kick",                                        //Name of the Attack
                 var_Type = "Fighting",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -456,13 +433,12 @@ namespace Pokémon_ASCII_Game
                     "MP3_files_Characters_AttackSounds\\High_Jump_Kick_gsc.mp3",
                     "MP3_files_Characters_AttackSounds\\High_Jump_Kick_blkwht.mp3" },
             };
-            return method_High_Jump_Kick;
         }
 
         public PokemonAttacks _fight_Jump_Kick()
         {
             // Jump Kick has four candidate sound clips against one art file.
-            PokemonAttacks method_Jump_Kick = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Jump Kick",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -477,14 +453,13 @@ namespace Pokémon_ASCII_Game
                     "MP3_files_Characters_AttackSounds\\Jump_Kick_rbysph.mp3",
                     "MP3_files_Characters_AttackSounds\\Jump_Kick_blkwht.mp3" },
             };
-            return method_Jump_Kick;
         }
 
         public PokemonAttacks _fight_Karate_Chop()
         {
             // The first sound path here carries a _WHit_ part that the other clips do not. It must
             // match the file name on disk exactly.
-            PokemonAttacks method_Karate_Chop = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Karate Chop",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -498,13 +473,12 @@ namespace Pokémon_ASCII_Game
                     "MP3_files_Characters_AttackSounds\\Karate_Chop_gsc.mp3",
                     "MP3_files_Characters_AttackSounds\\Karate_Chop_blkwht.mp3" },
             };
-            return method_Karate_Chop;
         }
 
         public PokemonAttacks _fight_Low_Sweep()
         {
             // Low Sweep's 65 damage matches Fire Fang.
-            PokemonAttacks method_Low_Sweep = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Low Sweep",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -515,13 +489,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Low_Sweep_blkwht.mp3" },        //Effect Sound
             };
-            return method_Low_Sweep;
         }
 
         public PokemonAttacks _fight_Mach_Punch()
         {
             // Mach Punch's sound array spans two lines but holds two entries.
-            PokemonAttacks method_Mach_Punch = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Mach Punch",                                                //Name of the Attack
                 var_Type = "Fighting",                                                        //Type (Electric, Fire, Fighting, etc.)
@@ -533,13 +506,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Mach_Punch_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Mach_Punch_blkwht.mp3" },                    //Effect Sound
             };
-            return method_Mach_Punch;
         }
 
         public PokemonAttacks _fight_Revenge()
         {
             // Revenge's damage is a fixed 60. This entry holds no condition that changes it.
-            PokemonAttacks method_Revenge = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Revenge",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -550,13 +522,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },    //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Revenge_blkwht_improved.mp3" },                //Effect Sound
             };
-            return method_Revenge;
         }
 
         public PokemonAttacks _fight_Rock_Smash()
         {
             // Rock Smash reuses the rock_Rock_Throw art for a fighting move.
-            PokemonAttacks method_Rock_Smash = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Rock Smash",                                //Name of the Attack
                 var_Type = "Fighting",                                    //Type (Electric, Fire, Fighting, etc.)
@@ -569,14 +540,13 @@ namespace Pokémon_ASCII_Game
                     "MP3_files_Characters_AttackSounds\\Rock_Smash_gsc.mp3",
                     "MP3_files_Characters_AttackSounds\\Rock_Smash_blkwht.mp3" },
             };
-            return method_Rock_Smash;
         }
 
         public PokemonAttacks _fight_Rolling_Kick()
         {
             // The kick moves Blaze Kick, High Jump Kick, Jump Kick and Rolling Kick all share
             // fire_Blaze_Kick.txt.
-            PokemonAttacks method_Rolling_Kick = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Rolling Kick",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -590,13 +560,12 @@ namespace Pokémon_ASCII_Game
                     "MP3_files_Characters_AttackSounds\\Rolling_Kick_gsc.mp3",
                     "MP3_files_Characters_AttackSounds\\Rolling_Kick_blkwht_improved.mp3" },
             };
-            return method_Rolling_Kick;
         }
 
         public PokemonAttacks _fight_Sacred_Sword()
         {
             // Sacred Sword and Secret Sword differ only in name, damage and sound clip.
-            PokemonAttacks method_Sacred_Sword = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Sacred Sword",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -607,12 +576,11 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },            //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sacred_Sword_blkwht.mp3" },                //Effect Sound
             };
-            return method_Sacred_Sword;
         }
 
         public PokemonAttacks _fight_Secret_Sword()
         {
-            PokemonAttacks method_Secret_Sword = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Secret Sword",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -623,13 +591,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },            //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Secret_Sword_blkwht.mp3" },                //Effect Sound
             };
-            return method_Secret_Sword;
         }
 
         public PokemonAttacks _fight_Sky_Uppercut()
         {
             // Sky Uppercut's 85 damage matches Blaze Kick and Secret Sword.
-            PokemonAttacks method_Sky_Uppercut = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Sky Uppercut",                                                //Name of the Attack
                 var_Type = "Fighting",                                                        //Type (Electric, Fire, Fighting, etc.)
@@ -641,13 +608,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sky_Uppercut_rbysph.mp3",
                 "MP3_files_Characters_AttackSounds\\Sky_Uppercut_blkwht.mp3" },                //Effect Sound
             };
-            return method_Sky_Uppercut;
         }
 
         public PokemonAttacks _fight_Storm_Throw()
         {
             // Storm Throw's fields match Circle Throw except for the name and sound clip.
-            PokemonAttacks method_Storm_Throw = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Storm Throw",                                            //Name of the Attack
                 var_Type = "Fighting",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -658,7 +624,6 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Storm_Throw_blkwht.mp3" },                    //Effect Sound
             };
-            return method_Storm_Throw;
         }
 
         public PokemonAttacks _fight_Submission()
@@ -667,7 +632,7 @@ namespace Pokémon_ASCII_Game
             // damage above changes, change this expression too, because the value does not follow
             // var_Damage on its own. Submission is the only move in this file that sets
             // var_Recoil.
-            PokemonAttacks method_Submission = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Submission",                                            //Name of the Attack
                 var_Type = "Fighting",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -682,14 +647,13 @@ namespace Pokémon_ASCII_Game
                     "MP3_files_Characters_AttackSounds\\Submission_rdblu.mp3",
                     "MP3_files_Characters_AttackSounds\\Submission_blkwht.mp3" },            //Effect Sound
             };
-            return method_Submission;
         }
 
         public PokemonAttacks _fight_Superpower()
         {
             // Superpower sets no recoil, unlike Submission. Its 120 damage is applied with no
             // self-damage.
-            PokemonAttacks method_Superpower = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Superpower",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -700,13 +664,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Superpower_blkwht_improved.mp3" },            //Effect Sound
             };
-            return method_Superpower;
         }
 
         public PokemonAttacks _fight_Triple_Kick()
         {
             // Triple Kick's 45 damage is a single value. The move does not model repeated hits.
-            PokemonAttacks method_Triple_Kick = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Triple Kick",                                            //Name of the Attack
                 var_Type = "Fighting",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -718,12 +681,11 @@ namespace Pokémon_ASCII_Game
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Triple_Kick_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Triple_Kick_blkwht_improved.mp3" },            //Effect Sound
             };
-            return method_Triple_Kick;
         }
 
         public PokemonAttacks _fight_Vacuum_Wave()
         {
-            PokemonAttacks method_Vacuum_Wave = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Vacuum Wave",                                            //Name of the Attack
                 var_Type = "Fighting",                                                //Type (Electric, Fire, Fighting, etc.)
@@ -734,13 +696,12 @@ namespace Pokémon_ASCII_Game
                 var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" },        //Effect Image
                 var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Vacuum_Wave_blkwht.mp3" },        //Effect Sound
             };
-            return method_Vacuum_Wave;
         }
 
         public PokemonAttacks _fight_Vital_Throw()
         {
             // Vital Throw lists four sound clips, two of which have the rbysph suffix.
-            PokemonAttacks method_Vital_Throw = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Vital Throw",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -753,14 +714,13 @@ namespace Pokémon_ASCII_Game
                 "MP3_files_Characters_AttackSounds\\Vital_Throw_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Vital_Throw_B_rbysph.mp3",
                 "MP3_files_Characters_AttackSounds\\Vital_Throw_blkwht_improved.mp3" },            //Effect Sound
             };
-            return method_Vital_Throw;
         }
 
         public PokemonAttacks _fight_Wake_Up_Slap()
         {
             // The display name keeps its hyphen, "Wake-Up Slap", while the method and sound file
             // use underscores.
-            PokemonAttacks method_Wake_Up_Slap = new PokemonAttacks
+            return new PokemonAttacks
             {
                 var_Name = "Wake-Up Slap",                                        //Name of the Attack
                 var_Type = "Fighting",                                            //Type (Electric, Fire, Fighting, etc.)
@@ -773,7 +733,6 @@ namespace Pokémon_ASCII_Game
                 var_EffectSoundOptions = new string[] {
                     "MP3_files_Characters_AttackSounds\\Wake_Up_Slap_blkwht.mp3" },            //Effect Sound
             };
-            return method_Wake_Up_Slap;
         }
     }
 }
