@@ -13,30 +13,30 @@ namespace Pokémon_ASCII_Game
         {
             // Each call builds a new PokemonAttacks. A caller can change the returned move without
             // affecting later calls or other moves.
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Bite";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 60;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Bite";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 60;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageColor = ConsoleColor.Gray;
             // The paths are relative, so they resolve against the working directory the game runs
             // from. Renaming or moving a text-art file breaks every move that lists it.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\dark_Bite.txt" };
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\dark_Bite.txt" };
             // The game can play any one of these sounds for the move. A one-entry array leaves it
             // a single choice, and an empty array would leave it nothing to pick from.
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Bite_rdblu.mp3",
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Bite_rdblu.mp3",
                 "MP3_files_Characters_AttackSounds\\Bite_gsc.mp3", "MP3_files_Characters_AttackSounds\\Bite_rbysph.mp3",
                 "MP3_files_Characters_AttackSounds\\Bite_blkwht.mp3" };
 
             // The caller receives the fully filled-in move, and no fields are left to set
             // afterwards except var_Recoil.
-            return Class_Attack_Name;
+            return attack;
 
         }
 
@@ -47,272 +47,272 @@ namespace Pokémon_ASCII_Game
         /// </summary>
         public PokemonAttacks _dark_Crunch()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Crunch";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 80;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Crunch";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 80;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\dark_Crunch.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Crunch_gsc.mp3",
+            attack.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\dark_Crunch.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Crunch_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Crunch_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
 
         }
 
         
         public PokemonAttacks _dark_Dark_Pulse()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Dark Pulse";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 80;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Dark Pulse";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 80;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageColor = ConsoleColor.Gray;
             // This hit image is shared with Dragon Pulse, so editing the file changes both moves.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_3.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dark_Pulse_blkwht.mp3" };
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_3.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dark_Pulse_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _dark_Feint_Attack()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Feint Attack";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 60;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Feint Attack";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 60;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageColor = ConsoleColor.Gray;
             // Two image options let the game show either hit frame. The first file is shared by
             // most Dark moves and several Dragon moves.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt",
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt",
                 "TXT_files_Attacks\\attack_hit_Dark_Ghost_2.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Feint_Attack_gsc.mp3",
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Feint_Attack_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Feint_Attack_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Feint_Attack_blkwht_improved.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _dark_Foul_Play()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Foul Play";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 95;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Foul Play";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 95;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageColor = ConsoleColor.Gray;
             // This file is the default Dark hit image used by many moves, so any edit to it shows
             // up across the Dark and Dragon groups.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Foul_Play_blkwht.mp3" };
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Foul_Play_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _dark_Knock_Off()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Knock Off";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 65;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Knock Off";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 65;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Knock_Off_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Knock_Off_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
 
         
         public PokemonAttacks _dark_Night_Daze()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Night Daze";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 85;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Night Daze";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 85;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt",
+            attack.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt",
                 "TXT_files_Attacks\\attack_hit_Dark_Ghost_2.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Night_Daze_blkwht.mp3" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Night_Daze_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _dark_Night_Slash()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Night Slash";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 70;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Night Slash";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 70;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Night_Slash_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Night_Slash_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
 
         
         public PokemonAttacks _dark_Payback()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Payback";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 50;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Payback";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 50;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Payback_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Payback_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
 
         
         public PokemonAttacks _dark_Pursuit()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Pursuit";
-            Class_Attack_Name.var_Type = "Dark";
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Pursuit";
+            attack.var_Type = "Dark";
             // This is the lowest Dark damage here. Pursuit has no special-damage flags set.
-            Class_Attack_Name.var_Damage = 40;
+            attack.var_Damage = 40;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Pursuit_gsc.mp3",
+            attack.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Pursuit_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Pursuit_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _dark_Snarl()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Snarl";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 55;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Snarl";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 55;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Snarl_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Snarl_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _dark_Sucker_Punch()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Sucker Punch";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 80;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Sucker Punch";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 80;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageColor = ConsoleColor.Gray;
             // This move borrows a Normal-type punch image rather than a Dark one, so changes to
             // that file also affect it.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\nrml_Mega_Punch.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sucker_Punch_blkwht.mp3" };
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\nrml_Mega_Punch.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sucker_Punch_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
 
         }
 
         
         public PokemonAttacks _dark_Thief()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Thief";
-            Class_Attack_Name.var_Type = "Dark";
-            Class_Attack_Name.var_Damage = 60;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Thief";
+            attack.var_Type = "Dark";
+            attack.var_Damage = 60;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Gray;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thief_gsc.mp3",
+            attack.var_EffectImageColor = ConsoleColor.Gray;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thief_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Thief_blkwht_improved.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
 
@@ -326,279 +326,279 @@ namespace Pokémon_ASCII_Game
         {
             // Dragon moves all use DarkBlue as their effect colour. Keep new Dragon moves
             // consistent with that.
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Draco Meteor";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 130;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Draco Meteor";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 130;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
             // The Fire hit image is reused for the strongest Dragon moves. Editing it also changes
             // Dragon Pulse, Roar of Time and Spacial Rend.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Draco_Meteor_blkwht.mp3" };
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Draco_Meteor_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _drgn_Dragon_Breath()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Dragon Breath";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 60;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Dragon Breath";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 60;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
             // This move reuses an Ice move's image file.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\ice_Frost_Breath.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Breath_gsc.mp3",
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\ice_Frost_Breath.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Breath_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Dragon_Breath_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _drgn_Dragon_Claw()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Dragon Claw";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 80;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Dragon Claw";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 80;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
             // Several Dragon moves share this exact pair of image options, so they look the same
             // in battle.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
                 "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Claw_blkwht.mp3" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Claw_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _drgn_Dragon_Pulse()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Dragon Pulse";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 85;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Dragon Pulse";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 85;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt",
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt",
                 "TXT_files_Attacks\\attack_hit_Dark_Ghost_3.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Pulse_blkwht.mp3" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Pulse_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _drgn_Dragon_Rage()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Dragon Rage";
-            Class_Attack_Name.var_Type = "Dragon";
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Dragon Rage";
+            attack.var_Type = "Dragon";
             // This damage is paired with the limit flag set to true below. Every other move in
             // this file leaves that flag false, so any damage rule tied to the flag applies only
             // to Dragon Rage here.
-            Class_Attack_Name.var_Damage = 40;
+            attack.var_Damage = 40;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = true;
+            attack.var_Flag_Limit_Damage = true;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
                 "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Rage_rdblu.mp3",
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Rage_rdblu.mp3",
                 "MP3_files_Characters_AttackSounds\\Dragon_Rage_gsc.mp3", "MP3_files_Characters_AttackSounds\\Dragon_Rage_rbysph.mp3",
                 "MP3_files_Characters_AttackSounds\\Dragon_Rage_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _drgn_Dragon_Rush()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Dragon Rush";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 100;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Dragon Rush";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 100;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
                 "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Rush_blkwht.mp3" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Rush_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
 
         
         public PokemonAttacks _drgn_Dragon_Tail()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Dragon Tail";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 60;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Dragon Tail";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 60;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
                 "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Tail_blkwht.mp3" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dragon_Tail_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _drgn_Dual_Chop()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Dual Chop";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 40;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Dual Chop";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 40;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Normal.txt",
                 "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dual_Chop_blkwht_improved.mp3" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Dual_Chop_blkwht_improved.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _drgn_Outrage()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Outrage";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 120;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Outrage";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 120;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
             // Outrage alone uses this pair of Fire images.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Outrage_gsc.mp3",
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Outrage_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Outrage_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
 
         
         public PokemonAttacks _drgn_Roar_of_Time()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Roar of Time";
-            Class_Attack_Name.var_Type = "Dragon";
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Roar of Time";
+            attack.var_Type = "Dragon";
             // This is the highest damage in this file, with no recoil and no flags.
-            Class_Attack_Name.var_Damage = 150;
+            attack.var_Damage = 150;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
             // Only a second-part sound file is listed, so just that clip can play for this move.
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Roar_of_Time_blkwht_part2.mp3" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Roar_of_Time_blkwht_part2.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _drgn_Spacial_Rend()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Spacial Rend";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 100;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Spacial Rend";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 100;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Spacial_Rend_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Spacial_Rend_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _drgn_Twister()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Twister";
-            Class_Attack_Name.var_Type = "Dragon";
-            Class_Attack_Name.var_Damage = 40;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Twister";
+            attack.var_Type = "Dragon";
+            attack.var_Damage = 40;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.DarkBlue;
+            attack.var_EffectImageColor = ConsoleColor.DarkBlue;
             // This move reuses a Flying move's image file.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Gust.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Twister_gsc.mp3",
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Gust.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Twister_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Twister_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Twister_B_rbysph.mp3",
                 "MP3_files_Characters_AttackSounds\\Twister_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
 
@@ -610,313 +610,313 @@ namespace Pokémon_ASCII_Game
         {
             // Electric moves all use Yellow. Several of them share the Thunder and Psyshock image
             // pair.
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Bolt Strike";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 130;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Bolt Strike";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 130;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
             // This image pair is shared with Fusion Bolt, Techno Blast, Thunderbolt and Wild
             // Charge.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Bolt_Strike_blkwht.mp3" };
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Bolt_Strike_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Charge_Beam()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Charge Beam";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 50;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Charge Beam";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 50;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
             // This two-frame Electric hit pair is shared with Electroweb, Shock Wave, Thunder
             // Shock and Volt Switch.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Charge_Beam_blkwht.mp3" };
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Charge_Beam_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Discharge()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Discharge";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 80;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Discharge";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 80;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Discharge.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Discharge_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Discharge.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Discharge_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Electroweb()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Electroweb";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 55;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Electroweb";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 55;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Electroweb_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Electroweb_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Fusion_Bolt()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Fusion Bolt";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 100;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Fusion Bolt";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 100;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fusion_Bolt_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fusion_Bolt_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Shock_Wave()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Shock Wave";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 60;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Shock Wave";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 60;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shock_Wave_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shock_Wave_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
 
         
         public PokemonAttacks _elec_Spark()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Spark";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 65;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Spark";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 65;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
             // This image is shared with Discharge.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Discharge.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Spark_gsc.mp3",
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Discharge.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Spark_gsc.mp3",
                 "MP3_files_Characters_AttackSounds\\Spark_blkwht_improved.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Techno_Blast()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Techno Blast";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 120;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Techno Blast";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 120;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Techno_Blast_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Techno_Blast_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Thunder()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Thunder";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 110;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Thunder";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 110;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt" };
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt" };
             // Four sound options give the game a choice of clips for this move. The same applies
             // to the other four-entry sound lists.
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunder_rdblu.mp3",
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunder_rdblu.mp3",
                 "MP3_files_Characters_AttackSounds\\Thunder_gsc.mp3", "MP3_files_Characters_AttackSounds\\Thunder_rbysph.mp3",
                 "MP3_files_Characters_AttackSounds\\Thunder_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Thunder_Fang()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Thunder Fang";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 65;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Thunder Fang";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 65;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
             // This move borrows a Normal-type fang image.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\nrml_Hyper_Fang.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunder_Fang_blkwht.mp3" };
-            return Class_Attack_Name;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\nrml_Hyper_Fang.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunder_Fang_blkwht.mp3" };
+            return attack;
         }
 
 
         
         public PokemonAttacks _elec_Thunder_Punch()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Thunder Punch";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 75;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Thunder Punch";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 75;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder_Punch.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunder_Punch_rdblu.mp3",
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder_Punch.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunder_Punch_rdblu.mp3",
                 "MP3_files_Characters_AttackSounds\\Thunder_Punch_gsc.mp3", "MP3_files_Characters_AttackSounds\\Thunder_Punch_rbysph.mp3",
                 "MP3_files_Characters_AttackSounds\\Thunder_Punch_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Thunder_Shock()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Thunder Shock";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 40;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Thunder Shock";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 40;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunder_Shock_rdblu.mp3",
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunder_Shock_rdblu.mp3",
                 "MP3_files_Characters_AttackSounds\\Thunder_Shock_gsc.mp3", "MP3_files_Characters_AttackSounds\\Thunder_Shock_rbysph.mp3",
                 "MP3_files_Characters_AttackSounds\\Thunder_Shock_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Thunderbolt()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Thunderbolt";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 90;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Thunderbolt";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 90;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunderbolt_rdblu.mp3",
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Thunderbolt_rdblu.mp3",
                 "MP3_files_Characters_AttackSounds\\Thunderbolt_gsc.mp3", "MP3_files_Characters_AttackSounds\\Thunderbolt_rbysph.mp3",
                 "MP3_files_Characters_AttackSounds\\Thunderbolt_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
         public PokemonAttacks _elec_Volt_Switch()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Volt Switch";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 70;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Volt Switch";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 70;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Volt_Switch_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Electric_1.txt", "TXT_files_Attacks\\attack_hit_Electric_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Volt_Switch_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
 
@@ -927,27 +927,27 @@ namespace Pokémon_ASCII_Game
         /// </summary>
         public PokemonAttacks _elec_Volt_Tackle()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Volt Tackle";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 120;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Volt Tackle";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 120;
             // Recoil is read from var_Damage, so this line must stay after the damage is set.
             // Changing the damage later in this method will not update the recoil. With 120 damage
             // the recoil is 120 / 3 = 40.
-            Class_Attack_Name.var_Recoil = Class_Attack_Name.var_Damage / 3;
+            attack.var_Recoil = attack.var_Damage / 3;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
             // Volt Tackle uses only the Psyshock image, not the Thunder one.
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\psyc_Psyshock.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Volt_Tackle_blkwht.mp3" };
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\psyc_Psyshock.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Volt_Tackle_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
 
         
@@ -957,26 +957,26 @@ namespace Pokémon_ASCII_Game
         /// </summary>
         public PokemonAttacks _elec_Wild_Charge()
         {
-            PokemonAttacks Class_Attack_Name = new PokemonAttacks();
-            Class_Attack_Name.var_Name = "Wild Charge";
-            Class_Attack_Name.var_Type = "Electric";
-            Class_Attack_Name.var_Damage = 90;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Wild Charge";
+            attack.var_Type = "Electric";
+            attack.var_Damage = 90;
             // Recoil is derived from the damage set just above, so keep this order. With 90
             // damage, 90 / 4 is 22 if these fields are integers, because integer division drops
             // the .5, and 22.5 otherwise.
-            Class_Attack_Name.var_Recoil = Class_Attack_Name.var_Damage / 4;
+            attack.var_Recoil = attack.var_Damage / 4;
 
             //Whether or not you wish the Pokemon using this attack to receive Limited damage.
-            Class_Attack_Name.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
             //Whether or not the Pokemon who is receiving damage gets to be healed half the damage taken from the attack!
-            Class_Attack_Name.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
 
             //The color of the images you'd like to see in-game for you + the opponent.
-            Class_Attack_Name.var_EffectImageColor = ConsoleColor.Yellow;
-            Class_Attack_Name.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
-            Class_Attack_Name.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Wild_Charge_blkwht.mp3" };
+            attack.var_EffectImageColor = ConsoleColor.Yellow;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\elec_Thunder.txt", "TXT_files_Attacks\\psyc_Psyshock.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Wild_Charge_blkwht.mp3" };
 
-            return Class_Attack_Name;
+            return attack;
         }
     }
 }

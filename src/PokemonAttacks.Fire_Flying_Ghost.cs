@@ -11,346 +11,346 @@ namespace Pokémon_ASCII_Game
         {
             // The new object is filled field by field below. Any field not assigned here keeps the
             // value the constructor gives it.
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
+            PokemonAttacks attack = new PokemonAttacks();
             // This name is the text shown for the move, and it is kept apart from the method name.
             // V-create is one case where the two differ, in spelling and case.
-            _pokemonAttacck.var_Name = "Fire Punch";
+            attack.var_Name = "Fire Punch";
             // The type is a plain string, so its spelling and capitalisation must match "Fire",
             // "Flying" or "Ghost" exactly, as the other moves here use them.
-            _pokemonAttacck.var_Type = "Fire";
+            attack.var_Type = "Fire";
             // Damage values in this file range from 30 (Astonish and Lick) up to 180 (V-create).
-            _pokemonAttacck.var_Damage = 75;
+            attack.var_Damage = 75;
             // Both flags stay false for every move in this file, so none of them limits its damage
             // or heals the user.
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
             // The colour is shared by all moves of one type: red for Fire, cyan for Flying and
             // magenta for Ghost. Keep to the same colour when adding a move of that type.
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
             // Effect image paths are relative, with backslash separators. They resolve against the
             // process's current directory, not against this source file, so the folders must sit
             // beside the running program.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Fire_Punch.txt" };
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Fire_Punch.txt" };
             // Each sound entry is one option for this move, and a move may list one or several.
             // Any new path must name a file that really ships in the sound folder.
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fire_Punch_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Fire_Punch_gsc.mp3", "MP3_files_Characters_AttackSounds\\Fire_Punch_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Fire_Punch_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fire_Punch_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Fire_Punch_gsc.mp3", "MP3_files_Characters_AttackSounds\\Fire_Punch_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Fire_Punch_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Fire_Spin()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Fire Spin";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 35;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Fire Spin";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 35;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
             // Fire Spin, Flame Burst, Incinerate and Inferno share this same three-image list. A
             // change to one list does not carry over to the others, because each method builds its
             // own array.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt", "TXT_files_Attacks\\fire_Ember.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fire_Spin_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Fire_Spin_gsc.mp3", "MP3_files_Characters_AttackSounds\\Fire_Spin_blkwht_improved.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt", "TXT_files_Attacks\\fire_Ember.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fire_Spin_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Fire_Spin_gsc.mp3", "MP3_files_Characters_AttackSounds\\Fire_Spin_blkwht_improved.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Flame_Burst()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Flame Burst";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 70;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt", "TXT_files_Attacks\\fire_Ember.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flame_Burst_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Flame Burst";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 70;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt", "TXT_files_Attacks\\fire_Ember.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flame_Burst_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Flame_Charge()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Flame Charge";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 50;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Flame Charge";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 50;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
             // Flame Charge and Flame Wheel use only the two generic fire hit images, without the
             // ember image.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flame_Charge_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flame_Charge_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Flame_Wheel()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Flame Wheel";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 60;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flame_Wheel_gsc.mp3", "MP3_files_Characters_AttackSounds\\Flame_Wheel_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Flame_Wheel_B_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Flame_Wheel_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Flame Wheel";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 60;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flame_Wheel_gsc.mp3", "MP3_files_Characters_AttackSounds\\Flame_Wheel_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Flame_Wheel_B_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Flame_Wheel_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Flamethrower()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Flamethrower";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 90;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flamethrower_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Flamethrower_gsc.mp3", "MP3_files_Characters_AttackSounds\\Flamethrower_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Flamethrower_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Flamethrower";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 90;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flamethrower_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Flamethrower_gsc.mp3", "MP3_files_Characters_AttackSounds\\Flamethrower_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Flamethrower_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Flare_Blitz()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Flare Blitz";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 120;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Flare Blitz";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 120;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
             // Flare Blitz, Heat Wave, Magma Storm, Overheat and V-create all reuse the eruption
             // image. Only the damage and sound set these moves apart on screen.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flare_Blitz_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Flare_Blitz_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Fusion_Flare()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Fusion Flare";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 100;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fusion_Flare_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Fusion Flare";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 100;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_3.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fusion_Flare_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Heat_Wave()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Heat Wave";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 95;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Heat_Wave_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Heat_Wave_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Heat Wave";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 95;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Heat_Wave_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Heat_Wave_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Incinerate()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Incinerate";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 60;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt", "TXT_files_Attacks\\fire_Ember.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Incinerate_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Incinerate";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 60;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt", "TXT_files_Attacks\\fire_Ember.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Incinerate_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Inferno()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Inferno";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 60;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt", "TXT_files_Attacks\\fire_Ember.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Inferno_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Inferno";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 60;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Fire_1.txt", "TXT_files_Attacks\\attack_hit_Fire_2.txt", "TXT_files_Attacks\\fire_Ember.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Inferno_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Lava_Plume()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Lava Plume";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 80;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Lava Plume";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 80;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
             // Lava Plume is a Fire move, but it borrows an image file whose name carries another
             // type's prefix. It is still drawn in red, since the colour comes from the line above
             // and not from the file.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\psn_Smog.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Lava_Plume_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\psn_Smog.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Lava_Plume_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Magma_Storm()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Magma Storm";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 100;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Magma_Storm_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Magma Storm";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 100;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Magma_Storm_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Overheat()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Overheat";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 130;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Overheat_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Overheat";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 130;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Overheat_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Sacred_Fire()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Sacred Fire";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 100;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Sacred Fire";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 100;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
             // Sacred Fire and Searing Shot share this image. Sacred Fire lists four sound options
             // and Searing Shot lists one.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Sacred_Fire.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sacred_Fire_gsc.mp3", "MP3_files_Characters_AttackSounds\\Sacred_Fire_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Sacred_Fire_B_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Sacred_Fire_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Sacred_Fire.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sacred_Fire_gsc.mp3", "MP3_files_Characters_AttackSounds\\Sacred_Fire_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Sacred_Fire_B_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Sacred_Fire_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_Searing_Shot()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Searing Shot";
-            _pokemonAttacck.var_Type = "Fire";
-            _pokemonAttacck.var_Damage = 100;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Sacred_Fire.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Searing_Shot_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Searing Shot";
+            attack.var_Type = "Fire";
+            attack.var_Damage = 100;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Sacred_Fire.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Searing_Shot_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fire_V_create()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
+            PokemonAttacks attack = new PokemonAttacks();
             // The display name keeps its hyphen and lower-case c, while the sound file for this
             // move is named with a capital C.
-            _pokemonAttacck.var_Name = "V-create";
-            _pokemonAttacck.var_Type = "Fire";
+            attack.var_Name = "V-create";
+            attack.var_Type = "Fire";
             // At 180, V-create has the highest damage in this file. The next highest is Sky Attack
             // at 140.
-            _pokemonAttacck.var_Damage = 180;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Red;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\V_Create_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_Damage = 180;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Red;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fire_Eruption.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\V_Create_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Acrobatics()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Acrobatics";
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Acrobatics";
             // Flying moves spell their type in full, "Flying", even though their method names use
             // the shorter fly prefix.
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 55;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_Type = "Flying";
+            attack.var_Damage = 55;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
             // Acrobatics and Air Slash reuse the Aerial Ace image, so all three look the same when
             // they hit.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Aerial_Ace.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Acrobatics_blkwht_improved.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Aerial_Ace.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Acrobatics_blkwht_improved.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Aerial_Ace()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Aerial Ace";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 60;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Aerial_Ace.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Aerial_Ace_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Aerial Ace";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 60;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Aerial_Ace.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Aerial_Ace_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Aeroblast()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Aeroblast";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 100;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Aeroblast.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Aeroblast_gsc.mp3", "MP3_files_Characters_AttackSounds\\Aeroblast_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Aeroblast";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 100;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Aeroblast.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Aeroblast_gsc.mp3", "MP3_files_Characters_AttackSounds\\Aeroblast_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Air_Cutter()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Air Cutter";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 60;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Air Cutter";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 60;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
             // Air Cutter, Fly and Sky Drop share this image. Drill Peck, Brave Bird, Aeroblast,
             // Sky Attack and Wing Attack each have an image of their own.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Fly.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Air_Cutter_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Fly.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Air_Cutter_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Air_Slash()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Air Slash";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 75;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Aerial_Ace.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Air_Slash_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Air Slash";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 75;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Aerial_Ace.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Air_Slash_blkwht.mp3" };
+            return attack;
         }
 
         /// <summary>
@@ -359,288 +359,288 @@ namespace Pokémon_ASCII_Game
         /// </summary>
         public PokemonAttacks _fly_Brave_Bird()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Brave Bird";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 120;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Brave Bird";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 120;
             // Recoil is derived from the damage, so it must come after the damage is set. With a
             // damage of 120 this gives 30. If the damage is changed later on the returned object,
             // the recoil does not follow it, because it is computed once here. This is the only
             // move in this file that sets a recoil. Every other move keeps whatever recoil the
             // object starts with.
-            _pokemonAttacck.var_Recoil = _pokemonAttacck.var_Damage / 4;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Brave_Bird.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Brave_Bird_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_Recoil = attack.var_Damage / 4;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Brave_Bird.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Brave_Bird_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Chatter()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Chatter";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 65;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Chatter";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 65;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
             // Chatter reuses the Peck image.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Peck.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Chatter_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Peck.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Chatter_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Drill_Peck()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Drill Peck";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 80;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Drill_Peck.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Drill_Peck_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Drill_Peck_gsc.mp3", "MP3_files_Characters_AttackSounds\\Drill_Peck_blkwht_improved.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Drill Peck";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 80;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Drill_Peck.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Drill_Peck_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Drill_Peck_gsc.mp3", "MP3_files_Characters_AttackSounds\\Drill_Peck_blkwht_improved.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Fly()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Fly";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 90;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Fly.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fly_Hit_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Fly_Hit_gsc.mp3", "MP3_files_Characters_AttackSounds\\Fly_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Fly_blkwht_improved.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Fly";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 90;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Fly.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Fly_Hit_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Fly_Hit_gsc.mp3", "MP3_files_Characters_AttackSounds\\Fly_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Fly_blkwht_improved.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Gust()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Gust";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 40;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Gust.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Gust_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Gust_gsc.mp3", "MP3_files_Characters_AttackSounds\\Gust_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Gust_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Gust";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 40;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Gust.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Gust_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Gust_gsc.mp3", "MP3_files_Characters_AttackSounds\\Gust_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Gust_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Hurricane()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Hurricane";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 110;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Hurricane";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 110;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
             // Hurricane reuses the Gust image. At 110 it is the second strongest Flying move here,
             // after Sky Attack.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Gust.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Hurricane_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Gust.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Hurricane_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Peck()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Peck";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 40;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Peck.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Peck_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Peck_gsc.mp3", "MP3_files_Characters_AttackSounds\\Peck_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Peck";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 40;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Peck.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Peck_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Peck_gsc.mp3", "MP3_files_Characters_AttackSounds\\Peck_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Sky_Attack()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Sky Attack";
-            _pokemonAttacck.var_Type = "Flying";
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Sky Attack";
+            attack.var_Type = "Flying";
             // Sky Attack deals 140 damage in a single hit and has no recoil set, unlike Brave
             // Bird.
-            _pokemonAttacck.var_Damage = 140;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Sky_Attack.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sky_Attack_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Sky_Attack_Hit_gsc.mp3", "MP3_files_Characters_AttackSounds\\Sky_Attack_blkwht_improved.mp3" };
-            return _pokemonAttacck;
+            attack.var_Damage = 140;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Sky_Attack.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sky_Attack_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Sky_Attack_Hit_gsc.mp3", "MP3_files_Characters_AttackSounds\\Sky_Attack_blkwht_improved.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Sky_Drop()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Sky Drop";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 60;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Fly.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sky_Drop_blkwht_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Sky Drop";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 60;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Fly.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Sky_Drop_blkwht_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _fly_Wing_Attack()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Wing Attack";
-            _pokemonAttacck.var_Type = "Flying";
-            _pokemonAttacck.var_Damage = 60;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Cyan;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Wing_Attack.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Wing_Attack_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Wing_Attack_gsc.mp3", "MP3_files_Characters_AttackSounds\\Wing_Attack_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Wing_Attack_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Wing Attack";
+            attack.var_Type = "Flying";
+            attack.var_Damage = 60;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Cyan;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Wing_Attack.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Wing_Attack_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Wing_Attack_gsc.mp3", "MP3_files_Characters_AttackSounds\\Wing_Attack_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Wing_Attack_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _ghost_Astonish()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Astonish";
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Astonish";
             // Ghost moves use the type string "Ghost" together with the ghost prefix in their
             // method names.
-            _pokemonAttacck.var_Type = "Ghost";
-            _pokemonAttacck.var_Damage = 30;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Magenta;
+            attack.var_Type = "Ghost";
+            attack.var_Damage = 30;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Magenta;
             // Astonish and Hex both list the first two dark and ghost hit images. Lick uses only
             // the second, while Shadow Claw and Shadow Sneak use only the first.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_2.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Astonish_blkwht_improved.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Astonish_blkwht_improved.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _ghost_Hex()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Hex";
-            _pokemonAttacck.var_Type = "Ghost";
-            _pokemonAttacck.var_Damage = 65;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Magenta;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_2.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Hex_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Hex";
+            attack.var_Type = "Ghost";
+            attack.var_Damage = 65;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Magenta;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt", "TXT_files_Attacks\\attack_hit_Dark_Ghost_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Hex_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _ghost_Lick()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Lick";
-            _pokemonAttacck.var_Type = "Ghost";
-            _pokemonAttacck.var_Damage = 30;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Magenta;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_2.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Lick_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Lick_gsc.mp3", "MP3_files_Characters_AttackSounds\\Lick_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Lick_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Lick";
+            attack.var_Type = "Ghost";
+            attack.var_Damage = 30;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Magenta;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_2.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Lick_rdblu.mp3", "MP3_files_Characters_AttackSounds\\Lick_gsc.mp3", "MP3_files_Characters_AttackSounds\\Lick_rbysph.mp3", "MP3_files_Characters_AttackSounds\\Lick_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _ghost_Ominous_Wind()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Ominous Wind";
-            _pokemonAttacck.var_Type = "Ghost";
-            _pokemonAttacck.var_Damage = 60;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Magenta;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Ominous Wind";
+            attack.var_Type = "Ghost";
+            attack.var_Damage = 60;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Magenta;
             // Ominous Wind is a Ghost move that reuses the Gust image, which carries the Flying
             // prefix. Its magenta colour still marks it as Ghost.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Gust.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Ominous_Wind_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\fly_Gust.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Ominous_Wind_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _ghost_Shadow_Ball()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Shadow Ball";
-            _pokemonAttacck.var_Type = "Ghost";
-            _pokemonAttacck.var_Damage = 80;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Magenta;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Shadow Ball";
+            attack.var_Type = "Ghost";
+            attack.var_Damage = 80;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Magenta;
             // Shadow Ball and Shadow Force share the third dark and ghost hit image. Shadow Force
             // deals 120 damage against 80 for Shadow Ball.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_3.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Ball_gsc.mp3", "MP3_files_Characters_AttackSounds\\Shadow_Ball_blkwht_improved.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_3.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Ball_gsc.mp3", "MP3_files_Characters_AttackSounds\\Shadow_Ball_blkwht_improved.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _ghost_Shadow_Claw()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Shadow Claw";
-            _pokemonAttacck.var_Type = "Ghost";
-            _pokemonAttacck.var_Damage = 70;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Magenta;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Claw_blkwht_improved.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Shadow Claw";
+            attack.var_Type = "Ghost";
+            attack.var_Damage = 70;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Magenta;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Claw_blkwht_improved.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _ghost_Shadow_Force()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Shadow Force";
-            _pokemonAttacck.var_Type = "Ghost";
-            _pokemonAttacck.var_Damage = 120;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Magenta;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_3.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Force_blkwht_improved.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Shadow Force";
+            attack.var_Type = "Ghost";
+            attack.var_Damage = 120;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Magenta;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_3.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Force_blkwht_improved.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _ghost_Shadow_Punch()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Shadow Punch";
-            _pokemonAttacck.var_Type = "Ghost";
-            _pokemonAttacck.var_Damage = 60;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Magenta;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Shadow Punch";
+            attack.var_Type = "Ghost";
+            attack.var_Damage = 60;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Magenta;
             // Shadow Punch is the only Ghost move here with an image file of its own.
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\ghost_Shadow_Punch.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Punch_blkwht.mp3" };
-            return _pokemonAttacck;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\ghost_Shadow_Punch.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Punch_blkwht.mp3" };
+            return attack;
         }
 
         public PokemonAttacks _ghost_Shadow_Sneak()
         {
-            PokemonAttacks _pokemonAttacck = new PokemonAttacks();
-            _pokemonAttacck.var_Name = "Shadow Sneak";
-            _pokemonAttacck.var_Type = "Ghost";
-            _pokemonAttacck.var_Damage = 40;
-            _pokemonAttacck.var_Flag_Limit_Damage = false;
-            _pokemonAttacck.var_Flag_Heal_Half_of_Damage = false;
-            _pokemonAttacck.var_EffectImageColor = System.ConsoleColor.Magenta;
-            _pokemonAttacck.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
-            _pokemonAttacck.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Sneak_blkwht.mp3" };
-            return _pokemonAttacck;
+            PokemonAttacks attack = new PokemonAttacks();
+            attack.var_Name = "Shadow Sneak";
+            attack.var_Type = "Ghost";
+            attack.var_Damage = 40;
+            attack.var_Flag_Limit_Damage = false;
+            attack.var_Flag_Heal_Half_of_Damage = false;
+            attack.var_EffectImageColor = System.ConsoleColor.Magenta;
+            attack.var_EffectImageOptions = new string[] { "TXT_files_Attacks\\attack_hit_Dark_Ghost_1.txt" };
+            attack.var_EffectSoundOptions = new string[] { "MP3_files_Characters_AttackSounds\\Shadow_Sneak_blkwht.mp3" };
+            return attack;
         }
     }
 }
