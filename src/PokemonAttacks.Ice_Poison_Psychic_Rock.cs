@@ -1,10 +1,9 @@
 using System;
-using System.Media;
 
 
 namespace Pokémon_ASCII_Game
 {
-    partial class PokemonAttacks//main class
+    partial class PokemonAttacks
     {
         /// <summary>
         /// Each factory method builds a new PokemonAttacks on every call. Callers therefore receive

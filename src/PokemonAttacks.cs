@@ -921,7 +921,6 @@ namespace Pokémon_ASCII_Game
         {
             // The list is built fresh on every call, so a caller can add, remove or reorder
             // entries without affecting later calls or other callers.
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             // Only 1 to 5 have their own case. Any other int, including 0, negatives and values
@@ -1005,7 +1004,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Psychic_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             // Only 1 to 5 have their own case. Every other value gets the medium set from the
@@ -1093,7 +1091,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Rock_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             // Values outside 1 to 5 fall to the default medium set, so the rock list always has at
@@ -1163,7 +1160,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Steel_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             // Values outside 1 to 5 fall to the default medium set.
@@ -1232,7 +1228,6 @@ namespace Pokémon_ASCII_Game
         //Return the sorted attackes in a list, depending on the type and the difficulty
         public List<PokemonAttacks> Sorted_Attacks_Water_Type(int GivenDifficulty)
         {
-            PokemonAttacks chosenAttack = new PokemonAttacks();
             List<PokemonAttacks> list_output_attacks = new List<PokemonAttacks>();
 
             // Values outside 1 to 5 fall to the default medium set, so the water list is never
