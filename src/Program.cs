@@ -125,8 +125,8 @@ namespace Pokémon_ASCII_Game
             static extern bool SetConsoleMode(IntPtr hConsoleHandle, UInt32 dwMode);
 
             private const UInt32 ENABLE_MOUSE_INPUT = 0x0010;
-            private const UInt32 ENABLE_QUICK_EDIT = 0x0040;
-            private const UInt32 ENABLE_KEY_INPUT = 0x0002;
+            private const UInt32 ENABLE_QUICK_EDIT_MODE = 0x0040;
+            private const UInt32 ENABLE_LINE_INPUT = 0x0002;
             private const Int32 STD_INPUT_HANDLE = -10;
 
             /// <summary>
@@ -161,7 +161,7 @@ namespace Pokémon_ASCII_Game
                     return false;
 
                 // Clear the QuickEdit mode flag:
-                consoleMode &= ~ENABLE_QUICK_EDIT;
+                consoleMode &= ~ENABLE_QUICK_EDIT_MODE;
 
                 if (!SetConsoleMode(consoleHandle, consoleMode))
                     return false;
@@ -172,14 +172,14 @@ namespace Pokémon_ASCII_Game
             /// Sets the console input mode flag 0x0002 (line input).
             /// </summary>
             /// <returns>On success, returns true. On failure, returns false.</returns>
-            internal static bool Enable_KeyInputStream()
+            internal static bool Enable_LineInput()
             {
                 IntPtr consoleHandle = GetStdHandle(STD_INPUT_HANDLE);
 
                 if (!GetConsoleMode(consoleHandle, out UInt32 consoleMode))
                     return false;
 
-                consoleMode |= ENABLE_KEY_INPUT;
+                consoleMode |= ENABLE_LINE_INPUT;
 
                 if (!SetConsoleMode(consoleHandle, consoleMode))
                     return false;
@@ -190,14 +190,14 @@ namespace Pokémon_ASCII_Game
             /// Clears the console input mode flag 0x0002 (line input).
             /// </summary>
             /// <returns>On success, returns true. On failure, returns false.</returns>
-            internal static bool Disable_KeyInputStream()
+            internal static bool Disable_LineInput()
             {
                 IntPtr consoleHandle = GetStdHandle(STD_INPUT_HANDLE);
 
                 if (!GetConsoleMode(consoleHandle, out UInt32 consoleMode))
                     return false;
 
-                consoleMode &= ~ENABLE_KEY_INPUT;
+                consoleMode &= ~ENABLE_LINE_INPUT;
 
                 if (!SetConsoleMode(consoleHandle, consoleMode))
                     return false;
@@ -506,7 +506,7 @@ namespace Pokémon_ASCII_Game
             {
                 OutPut_TextString(InGameTextSetList.LevelScreen_IntroLines().var_TextLines[3], ConsoleColor.Blue);
 
-                Submode_SelectDifficulty_Populate_Pokemon();    // switch statement to select correct Pokedex.Sorted_Initial_Based_On_Difficulty()
+                Submode_SelectDifficulty_Populate_Pokemon();    // switch statement to select correct Pokedex.Difficulty_Level_..._Pokemon()
                 Submode_SelectDifficulty_Populate_Attacks();    // Call all at once for availability
 
                 OutPut_PauseForKeyPress();
@@ -781,55 +781,55 @@ namespace Pokémon_ASCII_Game
                 switch (LST_AttacksList_ActiveCurrentOptions[i].var_Type)
                 {
                     case "Bug":
-                        LST_Attacks_Bug_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Bug_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Dark":
-                        LST_Attacks_Dark_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Dark_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Dragon":
-                        LST_Attacks_Dragon_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Dragon_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Electric":
-                        LST_Attacks_Electric_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Electric_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Fighting":
-                        LST_Attacks_Fighting_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Fighting_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Fire":
-                        LST_Attacks_Fire_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Fire_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Flying":
-                        LST_Attacks_Flying_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Flying_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Ghost":
-                        LST_Attacks_Ghost_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Ghost_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Grass":
-                        LST_Attacks_Grass_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Grass_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Ground":
-                        LST_Attacks_Ground_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Ground_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Ice":
-                        LST_Attacks_Ice_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Ice_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Normal":
-                        LST_Attacks_Normal_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Normal_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Poison":
-                        LST_Attacks_Poison_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Poison_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Psychic":
-                        LST_Attacks_Psychic_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Psychic_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Rock":
-                        LST_Attacks_Rock_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Rock_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Steel":
-                        LST_Attacks_Steel_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Steel_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                     case "Water":
-                        LST_Attacks_Water_Active.AddRange(new List<PokemonAttacks>() { LST_AttacksList_ActiveCurrentOptions[i] });
+                        LST_Attacks_Water_Active.Add(LST_AttacksList_ActiveCurrentOptions[i]);
                         break;
                 }
             }
@@ -1477,8 +1477,8 @@ namespace Pokémon_ASCII_Game
                 // turn, but only the one for the side whose turn it is gets applied.
                 int chosen = var_PokemonAttackChosen - 1;
                 // Next(-5, 7) adds -5 to +6, so an attack with damage 40 lands for 35 to 46.
-                int damageResult_1 = var_Player_ActiveAttacks[chosen].var_Damage + getRandomInt.Next(-5, 7);
-                int damageResult_2 = var_Enemy_ActiveAttacks[chosen].var_Damage + getRandomInt.Next(-5, 7);
+                int damageResult_Player = var_Player_ActiveAttacks[chosen].var_Damage + getRandomInt.Next(-5, 7);
+                int damageResult_Enemy = var_Enemy_ActiveAttacks[chosen].var_Damage + getRandomInt.Next(-5, 7);
 
                 switch (var_CurrentTurn)
                 {
@@ -1490,34 +1490,34 @@ namespace Pokémon_ASCII_Game
                         // exactly their listed damage.
                         if (var_Player_ActiveAttacks[chosen].var_Flag_Limit_Damage)
                         {
-                            damageResult_1 = var_Player_ActiveAttacks[chosen].var_Damage;
+                            damageResult_Player = var_Player_ActiveAttacks[chosen].var_Damage;
                         }
-                        var_EnemyHealth -= damageResult_1;
+                        var_EnemyHealth -= damageResult_Player;
                         OutPut_TextString(var_Player_ActiveAttacks[chosen].var_Name, ConsoleColor.Yellow);
-                        OutPut_TextStringLine(" (" + damageResult_1 + ")!", ConsoleColor.Yellow);
+                        OutPut_TextStringLine(" (" + damageResult_Player + ")!", ConsoleColor.Yellow);
                         if (var_Player_ActiveAttacks[chosen].var_Flag_Heal_Half_of_Damage)
                         {
                             // Healing is half the damage dealt, using integer division, so 45
                             // damage heals 22. The health check afterwards caps health at the
                             // level's starting maximum.
-                            var_PlayerHealth += damageResult_1 / 2;
+                            var_PlayerHealth += damageResult_Player / 2;
 
                             OutPut_TextString(InGameTextSetList.UI_Separators_Outlines().var_TextLines[4], ConsoleColor.Blue);
                             OutPut_TextString(var_Player_ActivePokemon.var_Name, ConsoleColor.Yellow);
                             OutPut_TextString(InGameTextSetList.Battle_Response_Lines().var_TextLines[8], ConsoleColor.Yellow);
-                            OutPut_TextStringLine("(" + damageResult_1 / 2 + ")!", ConsoleColor.Yellow);
+                            OutPut_TextStringLine("(" + damageResult_Player / 2 + ")!", ConsoleColor.Yellow);
                         }
                         // Any positive recoil value costs a quarter of the damage dealt, using
                         // integer division, so 45 damage costs 11. The recoil amount itself does
                         // not scale this.
                         if (var_Player_ActiveAttacks[chosen].var_Recoil > 0)
                         {
-                            var_PlayerHealth -= damageResult_1 / 4;
+                            var_PlayerHealth -= damageResult_Player / 4;
 
                             OutPut_TextString(InGameTextSetList.UI_Separators_Outlines().var_TextLines[4], ConsoleColor.Blue);
                             OutPut_TextString(var_Player_ActivePokemon.var_Name, ConsoleColor.Yellow);
                             OutPut_TextString(InGameTextSetList.Battle_Response_Lines().var_TextLines[9], ConsoleColor.Yellow);
-                            OutPut_TextStringLine("(" + damageResult_1 / 4 + ")!", ConsoleColor.Yellow);
+                            OutPut_TextStringLine("(" + damageResult_Player / 4 + ")!", ConsoleColor.Yellow);
                         }
                         // Damage above 500 and damage of exactly 0 each print an extra response
                         // line. The test uses the listed damage, not the rolled result.
@@ -1549,28 +1549,28 @@ namespace Pokémon_ASCII_Game
                         OutPut_TextString(InGameTextSetList.Battle_Response_Lines().var_TextLines[4], ConsoleColor.Yellow);
                         if (var_Enemy_ActiveAttacks[chosen].var_Flag_Limit_Damage)
                         {
-                            damageResult_2 = var_Enemy_ActiveAttacks[chosen].var_Damage;
+                            damageResult_Enemy = var_Enemy_ActiveAttacks[chosen].var_Damage;
                         }
-                        var_PlayerHealth -= damageResult_2;
+                        var_PlayerHealth -= damageResult_Enemy;
                         OutPut_TextString(var_Enemy_ActiveAttacks[chosen].var_Name, ConsoleColor.Yellow);
-                        OutPut_TextStringLine(" (" + damageResult_2 + ")!", ConsoleColor.Yellow);
+                        OutPut_TextStringLine(" (" + damageResult_Enemy + ")!", ConsoleColor.Yellow);
                         if (var_Enemy_ActiveAttacks[chosen].var_Flag_Heal_Half_of_Damage)
                         {
-                            var_EnemyHealth += damageResult_2 / 2;
+                            var_EnemyHealth += damageResult_Enemy / 2;
 
                             OutPut_TextString(InGameTextSetList.UI_Separators_Outlines().var_TextLines[4], ConsoleColor.Blue);
                             OutPut_TextString(var_Enemy_ActivePokemon.var_Name, ConsoleColor.Yellow);
                             OutPut_TextString(InGameTextSetList.Battle_Response_Lines().var_TextLines[8], ConsoleColor.Yellow);
-                            OutPut_TextStringLine("(" + damageResult_2 / 2 + ")!", ConsoleColor.Yellow);
+                            OutPut_TextStringLine("(" + damageResult_Enemy / 2 + ")!", ConsoleColor.Yellow);
                         }
                         if (var_Enemy_ActiveAttacks[chosen].var_Recoil > 0)
                         {
-                            var_EnemyHealth -= damageResult_2 / 4;
+                            var_EnemyHealth -= damageResult_Enemy / 4;
 
                             OutPut_TextString(InGameTextSetList.UI_Separators_Outlines().var_TextLines[4], ConsoleColor.Blue);
                             OutPut_TextString(var_Enemy_ActivePokemon.var_Name, ConsoleColor.Yellow);
                             OutPut_TextString(InGameTextSetList.Battle_Response_Lines().var_TextLines[9], ConsoleColor.Yellow);
-                            OutPut_TextStringLine("(" + damageResult_2 / 4 + ")!", ConsoleColor.Yellow);
+                            OutPut_TextStringLine("(" + damageResult_Enemy / 4 + ")!", ConsoleColor.Yellow);
                         }
                         if (var_Enemy_ActiveAttacks[chosen].var_Damage > 500)
                         {
@@ -2176,7 +2176,7 @@ namespace Pokémon_ASCII_Game
                 Console.ForegroundColor = ConsoleColor.White;
             }
         }
-        private static void OutPut_TextFileSet_Prepend(TextFileSets GivenTextFileSet, string GivenStringToAppend, ConsoleColor GivenColor = ConsoleColor.White)
+        private static void OutPut_TextFileSet_Prepend(TextFileSets GivenTextFileSet, string GivenStringToPrepend, ConsoleColor GivenColor = ConsoleColor.White)
         {
             if (GivenColor != ConsoleColor.White)
             {
@@ -2186,7 +2186,7 @@ namespace Pokémon_ASCII_Game
             {
                 foreach (string line in System.IO.File.ReadLines(GivenTextFileSet.var_TextFile_Paths[i], System.Text.Encoding.UTF8))
                 {
-                    Console.WriteLine(GivenStringToAppend + line);
+                    Console.WriteLine(GivenStringToPrepend + line);
                 }
             }
             if (Console.ForegroundColor != ConsoleColor.White)
@@ -2194,7 +2194,7 @@ namespace Pokémon_ASCII_Game
                 Console.ForegroundColor = ConsoleColor.White;
             }
         }
-        private static void OutPut_TextFile_Specific_Prepend(string GivenTextFilePath, string GivenStringToAppend, ConsoleColor GivenColor = ConsoleColor.White)
+        private static void OutPut_TextFile_Specific_Prepend(string GivenTextFilePath, string GivenStringToPrepend, ConsoleColor GivenColor = ConsoleColor.White)
         {
             if (GivenColor != ConsoleColor.White)
             {
@@ -2202,7 +2202,7 @@ namespace Pokémon_ASCII_Game
             }
             foreach (string line in System.IO.File.ReadLines(GivenTextFilePath, System.Text.Encoding.UTF8))
             {
-                Console.WriteLine(GivenStringToAppend + line);
+                Console.WriteLine(GivenStringToPrepend + line);
             }
             if (Console.ForegroundColor != ConsoleColor.White)
             {
@@ -2487,11 +2487,11 @@ namespace Pokémon_ASCII_Game
         private static void Mode_Special_Case_Tutorial_HowToPlay()
         {
             int selection = 1;
-            int pokeUsed = 1;
+            int opponentPokeUsed = 1;
             int atkUsed = 1;
-            int pokeUsedOF = 1;
+            int opponentAtkUsed = 1;
             int whatWasDamage = 0;
-            int whatWasDamage_2 = 0;
+            int whatWasDamage_Opponent = 0;
             string opponent = "";
             MediaPlayer_SoundSet_Music_Play(SoundSetList.Music_HowToPlay());
             OutPut_TextFileSet(TextFileSetList.Mode_Tutorial_Header(), ConsoleColor.Magenta);
@@ -2525,9 +2525,8 @@ namespace Pokémon_ASCII_Game
                 // array.
                 MediaPlayer_MP3File_SoundEffect_Specific_Play(NationalPokedex._022_Fearow().var_StartupSoundOptions[getRandomInt.Next(NationalPokedex._022_Fearow().var_StartupSoundOptions.Length)]);
                 opponent = NationalPokedex._130_Gyarados().var_Name;
-                // pokeUsed marks the opponent, so the enemy is always the pokemon the player did
-                // not pick.
-                pokeUsed = 2;
+                // The enemy is always the pokemon the player did not pick.
+                opponentPokeUsed = 2;
             }
             else if (selection == 2)
             {
@@ -2536,7 +2535,7 @@ namespace Pokémon_ASCII_Game
                 OutPut_TextFile_Specific_Prepend(NationalPokedex._130_Gyarados().var_StartupImageOptions[0], "    ", NationalPokedex._130_Gyarados().var_StartupImageColor);
                 MediaPlayer_MP3File_SoundEffect_Specific_Play(NationalPokedex._130_Gyarados().var_StartupSoundOptions[getRandomInt.Next(NationalPokedex._130_Gyarados().var_StartupSoundOptions.Length)]);
                 opponent = NationalPokedex._022_Fearow().var_Name;
-                pokeUsed = 1;
+                opponentPokeUsed = 1;
             }
             else if (selection == 0)
             {
@@ -2548,14 +2547,14 @@ namespace Pokémon_ASCII_Game
             OutPut_TextStringLine(@"    A Wild Pokemon appeared for battle!....", ConsoleColor.Yellow);
             OutPut_NewLine();
             WaitForSeconds_Sleep(1.00);
-            if (pokeUsed == 1)
+            if (opponentPokeUsed == 1)
             {
                 OutPut_TextStringLine(@"    IT'S FEAROW!", ConsoleColor.Cyan);
                 OutPut_NewLine();
                 OutPut_TextFile_Specific_Prepend(NationalPokedex._022_Fearow().var_StartupImageOptions[0], "    ", NationalPokedex._022_Fearow().var_StartupImageColor);
                 MediaPlayer_MP3File_SoundEffect_Specific_Play(NationalPokedex._022_Fearow().var_StartupSoundOptions[getRandomInt.Next(NationalPokedex._022_Fearow().var_StartupSoundOptions.Length)]);
             }
-            else if (pokeUsed == 2)
+            else if (opponentPokeUsed == 2)
             {
                 OutPut_TextStringLine(@"    IT'S GYARADOS!", ConsoleColor.Blue);
                 OutPut_NewLine();
@@ -2726,39 +2725,39 @@ namespace Pokémon_ASCII_Game
             OutPut_NewLine();
             WaitForSeconds_Sleep(0.75);
             // The enemy picks one of its four scripted attacks at random, from 1 to 4.
-            pokeUsedOF = getRandomInt.Next(1, 5);
-            if (pokeUsed == 1)
+            opponentAtkUsed = getRandomInt.Next(1, 5);
+            if (opponentPokeUsed == 1)
             {
-                switch (pokeUsedOF)
+                switch (opponentAtkUsed)
                 {
                     case 1:
                         OutPut_TextString(@"    FEAROW used Hurricane!", ConsoleColor.Cyan);
-                        whatWasDamage_2 = AttacksList._fly_Hurricane().var_Damage + getRandomInt.Next(-5, 7);
-                        OutPut_TextStringLine(" (" + whatWasDamage_2 + ")", ConsoleColor.Cyan);
+                        whatWasDamage_Opponent = AttacksList._fly_Hurricane().var_Damage + getRandomInt.Next(-5, 7);
+                        OutPut_TextStringLine(" (" + whatWasDamage_Opponent + ")", ConsoleColor.Cyan);
                         OutPut_TextFile_Specific_Prepend(NationalPokedex._022_Fearow().var_Face_TextImage, "    ", NationalPokedex._022_Fearow().var_StartupImageColor);
                         OutPut_TextFile_Specific_Prepend(AttacksList._fly_Hurricane().var_EffectImageOptions[0], "    ", AttacksList._fly_Hurricane().var_EffectImageColor);
                         MediaPlayer_MP3File_SoundEffect_Specific_Play(AttacksList._fly_Hurricane().var_EffectSoundOptions[0]);
                         break;
                     case 2:
                         OutPut_TextString(@"    FEAROW used Fly!", ConsoleColor.Cyan);
-                        whatWasDamage_2 = AttacksList._fly_Fly().var_Damage + getRandomInt.Next(-5, 7);
-                        OutPut_TextStringLine(" (" + whatWasDamage_2 + ")", ConsoleColor.Cyan);
+                        whatWasDamage_Opponent = AttacksList._fly_Fly().var_Damage + getRandomInt.Next(-5, 7);
+                        OutPut_TextStringLine(" (" + whatWasDamage_Opponent + ")", ConsoleColor.Cyan);
                         OutPut_TextFile_Specific_Prepend(NationalPokedex._022_Fearow().var_Face_TextImage, "    ", NationalPokedex._022_Fearow().var_StartupImageColor);
                         OutPut_TextFile_Specific_Prepend(AttacksList._fly_Fly().var_EffectImageOptions[0], "    ", AttacksList._fly_Fly().var_EffectImageColor);
                         MediaPlayer_MP3File_SoundEffect_Specific_Play(AttacksList._fly_Fly().var_EffectSoundOptions[0]);
                         break;
                     case 3:
                         OutPut_TextString(@"    FEAROW used Drill Peck!", ConsoleColor.Cyan);
-                        whatWasDamage_2 = AttacksList._fly_Drill_Peck().var_Damage + getRandomInt.Next(-5, 7);
-                        OutPut_TextStringLine(" (" + whatWasDamage_2 + ")", ConsoleColor.Cyan);
+                        whatWasDamage_Opponent = AttacksList._fly_Drill_Peck().var_Damage + getRandomInt.Next(-5, 7);
+                        OutPut_TextStringLine(" (" + whatWasDamage_Opponent + ")", ConsoleColor.Cyan);
                         OutPut_TextFile_Specific_Prepend(NationalPokedex._022_Fearow().var_Face_TextImage, "    ", NationalPokedex._022_Fearow().var_StartupImageColor);
                         OutPut_TextFile_Specific_Prepend(AttacksList._fly_Drill_Peck().var_EffectImageOptions[0], "    ", AttacksList._fly_Drill_Peck().var_EffectImageColor);
                         MediaPlayer_MP3File_SoundEffect_Specific_Play(AttacksList._fly_Drill_Peck().var_EffectSoundOptions[0]);
                         break;
                     case 4:
                         OutPut_TextString(@"    FEAROW used Air Slash!", ConsoleColor.Cyan);
-                        whatWasDamage_2 = AttacksList._fly_Air_Slash().var_Damage + getRandomInt.Next(-5, 7);
-                        OutPut_TextStringLine(" (" + whatWasDamage_2 + ")", ConsoleColor.Cyan);
+                        whatWasDamage_Opponent = AttacksList._fly_Air_Slash().var_Damage + getRandomInt.Next(-5, 7);
+                        OutPut_TextStringLine(" (" + whatWasDamage_Opponent + ")", ConsoleColor.Cyan);
                         OutPut_TextFile_Specific_Prepend(NationalPokedex._022_Fearow().var_Face_TextImage, "    ", NationalPokedex._022_Fearow().var_StartupImageColor);
                         OutPut_TextFile_Specific_Prepend(AttacksList._fly_Air_Slash().var_EffectImageOptions[0], "    ", AttacksList._fly_Air_Slash().var_EffectImageColor);
                         MediaPlayer_MP3File_SoundEffect_Specific_Play(AttacksList._fly_Air_Slash().var_EffectSoundOptions[0]);
@@ -2766,41 +2765,41 @@ namespace Pokémon_ASCII_Game
                     default:
                         break;
                 }
-                var_PlayerHealth -= whatWasDamage_2;
+                var_PlayerHealth -= whatWasDamage_Opponent;
                 WaitForSeconds_Sleep(1.25);
             }
-            else if (pokeUsed == 2)
+            else if (opponentPokeUsed == 2)
             {
-                switch (pokeUsedOF)
+                switch (opponentAtkUsed)
                 {
                     case 1:
                         OutPut_TextString(@"    GYARADOS used Hyper Beam!", ConsoleColor.Blue);
-                        whatWasDamage_2 = AttacksList._nrml_Hyper_Beam().var_Damage + getRandomInt.Next(-5, 7);
-                        OutPut_TextStringLine(" (" + whatWasDamage_2 + ")", ConsoleColor.Blue);
+                        whatWasDamage_Opponent = AttacksList._nrml_Hyper_Beam().var_Damage + getRandomInt.Next(-5, 7);
+                        OutPut_TextStringLine(" (" + whatWasDamage_Opponent + ")", ConsoleColor.Blue);
                         OutPut_TextFile_Specific_Prepend(NationalPokedex._130_Gyarados().var_Face_TextImage, "    ", NationalPokedex._130_Gyarados().var_StartupImageColor);
                         OutPut_TextFile_Specific_Prepend(AttacksList._nrml_Hyper_Beam().var_EffectImageOptions[0], "    ", AttacksList._nrml_Hyper_Beam().var_EffectImageColor);
                         MediaPlayer_MP3File_SoundEffect_Specific_Play(AttacksList._nrml_Hyper_Beam().var_EffectSoundOptions[0]);
                         break;
                     case 2:
                         OutPut_TextString(@"    GYARADOS used Crunch!", ConsoleColor.Blue);
-                        whatWasDamage_2 = AttacksList._dark_Crunch().var_Damage + getRandomInt.Next(-5, 7);
-                        OutPut_TextStringLine(" (" + whatWasDamage_2 + ")", ConsoleColor.Blue);
+                        whatWasDamage_Opponent = AttacksList._dark_Crunch().var_Damage + getRandomInt.Next(-5, 7);
+                        OutPut_TextStringLine(" (" + whatWasDamage_Opponent + ")", ConsoleColor.Blue);
                         OutPut_TextFile_Specific_Prepend(NationalPokedex._130_Gyarados().var_Face_TextImage, "    ", NationalPokedex._130_Gyarados().var_StartupImageColor);
                         OutPut_TextFile_Specific_Prepend(AttacksList._dark_Crunch().var_EffectImageOptions[0], "    ", AttacksList._dark_Crunch().var_EffectImageColor);
                         MediaPlayer_MP3File_SoundEffect_Specific_Play(AttacksList._dark_Crunch().var_EffectSoundOptions[0]);
                         break;
                     case 3:
                         OutPut_TextString(@"    GYARADOS used Blizzard!", ConsoleColor.Blue);
-                        whatWasDamage_2 = AttacksList._ice_Blizzard().var_Damage + getRandomInt.Next(-5, 7);
-                        OutPut_TextStringLine(" (" + whatWasDamage_2 + ")", ConsoleColor.Blue);
+                        whatWasDamage_Opponent = AttacksList._ice_Blizzard().var_Damage + getRandomInt.Next(-5, 7);
+                        OutPut_TextStringLine(" (" + whatWasDamage_Opponent + ")", ConsoleColor.Blue);
                         OutPut_TextFile_Specific_Prepend(NationalPokedex._130_Gyarados().var_Face_TextImage, "    ", NationalPokedex._130_Gyarados().var_StartupImageColor);
                         OutPut_TextFile_Specific_Prepend(AttacksList._ice_Blizzard().var_EffectImageOptions[0], "    ", AttacksList._ice_Blizzard().var_EffectImageColor);
                         MediaPlayer_MP3File_SoundEffect_Specific_Play(AttacksList._ice_Blizzard().var_EffectSoundOptions[0]);
                         break;
                     case 4:
                         OutPut_TextString(@"    GYARADOS used Thunder!", ConsoleColor.Blue);
-                        whatWasDamage_2 = AttacksList._elec_Thunder().var_Damage + getRandomInt.Next(-5, 7);
-                        OutPut_TextStringLine(" (" + whatWasDamage_2 + ")", ConsoleColor.Blue);
+                        whatWasDamage_Opponent = AttacksList._elec_Thunder().var_Damage + getRandomInt.Next(-5, 7);
+                        OutPut_TextStringLine(" (" + whatWasDamage_Opponent + ")", ConsoleColor.Blue);
                         OutPut_TextFile_Specific_Prepend(NationalPokedex._130_Gyarados().var_Face_TextImage, "    ", NationalPokedex._130_Gyarados().var_StartupImageColor);
                         OutPut_TextFile_Specific_Prepend(AttacksList._elec_Thunder().var_EffectImageOptions[0], "    ", AttacksList._elec_Thunder().var_EffectImageColor);
                         MediaPlayer_MP3File_SoundEffect_Specific_Play(AttacksList._elec_Thunder().var_EffectSoundOptions[0]);
@@ -2808,7 +2807,7 @@ namespace Pokémon_ASCII_Game
                     default:
                         break;
                 }
-                var_PlayerHealth -= whatWasDamage_2;
+                var_PlayerHealth -= whatWasDamage_Opponent;
                 WaitForSeconds_Sleep(1.25);
             }
             OutPut_NewLine();

@@ -6,7 +6,7 @@
 #define STD_INPUT_HANDLE  (-10)
 #define STD_ERROR_HANDLE  (-12)
 
-/* Input starts with key, mouse and quick-edit input on, the flags Program reads and changes. */
+/* Input starts with line, mouse and quick-edit input on, the flags Program reads and changes. */
 static uint32_t console_modes[3] = { 0x0002 | 0x0010 | 0x0040, 0, 0 };
 
 static int handle_index(void *handle)
